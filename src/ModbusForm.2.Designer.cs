@@ -4,6 +4,8 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Timers;
 
+namespace TelveDor
+{
 partial class ModbusForm
 {
     //******************************************************************************
@@ -1300,4 +1302,5 @@ partial class ModbusForm
         label312.ForeColor = System.Drawing.Color.Black;
                    
       }
+}
 }

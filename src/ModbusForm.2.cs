@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
+namespace TelveDor
+{
 public partial class ModbusForm : Form
 {
     // -------------------------------------------------------------------
@@ -522,4 +524,5 @@ public partial class ModbusForm : Form
                 Group32_S.Enabled = false;
         }
     }
+}
 }

@@ -18,6 +18,8 @@ using System.Security.Cryptography;
 
 #region Classe principale de la fenêtre 
 
+namespace TelveDor
+{
 public partial class ModbusForm : Form
 {
 
@@ -821,3 +823,4 @@ public partial class ModbusForm : Form
 
 }
 #endregion
+}

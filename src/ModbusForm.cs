@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 
+namespace TelveDor
+{
 public partial class ModbusForm : Form
 {
         #region "Evenements relatifs aux choix de la ou des sorties"
@@ -1012,4 +1014,5 @@ public partial class ModbusForm : Form
 			}
 		}
 #endregion
+}
 }

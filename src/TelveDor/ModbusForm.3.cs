@@ -534,33 +534,33 @@ namespace TelveDor
 		// Constante d'affichage des icones et images utilisées dans le logiciel
 
 		//Initialisation des images--------------------------------------------------------
-		ImgOk24 = Image.FromFile(".\\Images\\Ok24x24.png");
+		ImgOk24 = Image.FromFile("Images/Ok24x24.png");
 		// These paths resolve against the current working directory, not the executable's folder.
 		// Image.FromFile throws if a file is missing and keeps the file locked while the image
 		// lives.
-		ImgOk32 = Image.FromFile(".\\Images\\Ok32x32.png");
+		ImgOk32 = Image.FromFile("Images/Ok32x32.png");
 
-		ImgCnx = Image.FromFile(".\\Images\\Connect26x26.png");
-		ImgDeCnx = Image.FromFile(".\\Images\\Disconnect26x26.png");
+		ImgCnx = Image.FromFile("Images/Connect26x26.png");
+		ImgDeCnx = Image.FromFile("Images/Disconnect26x26.png");
 
-		ImgFR = Image.FromFile(".\\Images\\French32x22.png");
-		ImgENG = Image.FromFile(".\\Images\\English32x22.png");
+		ImgFR = Image.FromFile("Images/French32x22.png");
+		ImgENG = Image.FromFile("Images/English32x22.png");
 
-		ImgMonitor_active = Image.FromFile(".\\Images\\Lcd32x26_active.png");
-		ImgMonitor_desactive = Image.FromFile(".\\Images\\Lcd32x26_desactive.png");
+		ImgMonitor_active = Image.FromFile("Images/Lcd32x26_active.png");
+		ImgMonitor_desactive = Image.FromFile("Images/Lcd32x26_desactive.png");
 
-		ImgIN_Desactive = Image.FromFile(".\\Images\\CONTACT_ACTIVE_120px.png");
-		ImgIN_Active = Image.FromFile(".\\Images\\CONTACT_DESACTIVE_120px.png");
-		ImgRelais_Desactive = Image.FromFile(".\\Images\\relais_DESACTIVE_120px.png");
-		ImgRelais_Active = Image.FromFile(".\\Images\\relais_ACTIVE_120px.png");
+		ImgIN_Desactive = Image.FromFile("Images/CONTACT_ACTIVE_120px.png");
+		ImgIN_Active = Image.FromFile("Images/CONTACT_DESACTIVE_120px.png");
+		ImgRelais_Desactive = Image.FromFile("Images/relais_DESACTIVE_120px.png");
+		ImgRelais_Active = Image.FromFile("Images/relais_ACTIVE_120px.png");
 
-		ImgFM_1 = Image.FromFile(".\\Images\\FM_1_380x158.png");
-		ImgFD_1 = Image.FromFile(".\\Images\\FD_1_380x158.png");
-		ImgSU_1 = Image.FromFile(".\\Images\\SU_1_380x158.png");
-		ImgSU_1_P = Image.FromFile(".\\Images\\SU_1_P_380x158.png");
-		ImgREG_1 = Image.FromFile(".\\Images\\REG_1_380x158.png");
-		ImgGammeSonde = Image.FromFile(".\\Images\\Sonde_1_380x158.png");
-		ImgBuzzer = Image.FromFile(".\\Images\\Buzzer_1_380x158.png");
+		ImgFM_1 = Image.FromFile("Images/FM_1_380x158.png");
+		ImgFD_1 = Image.FromFile("Images/FD_1_380x158.png");
+		ImgSU_1 = Image.FromFile("Images/SU_1_380x158.png");
+		ImgSU_1_P = Image.FromFile("Images/SU_1_P_380x158.png");
+		ImgREG_1 = Image.FromFile("Images/REG_1_380x158.png");
+		ImgGammeSonde = Image.FromFile("Images/Sonde_1_380x158.png");
+		ImgBuzzer = Image.FromFile("Images/Buzzer_1_380x158.png");
 
 			Capteur[1].TypeCapteur = 1;
 			Capteur[1].GammeMin = -60;

@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using TelveDor;
+
+namespace TelveDor.Tests
+{
+    /// <summary>
+    /// Starts the program as Program.Main does (new ModbusForm(), shown), in a temporary working
+    /// folder holding the Images it loads and any files a test puts there, and pumps the message
+    /// loop past the splash.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        const BindingFlags Flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+        public readonly string Dir;
+        public readonly ModbusForm Form;
+        readonly string oldDir = Directory.GetCurrentDirectory();
+
+        public App(params string[] files)
+        {
+            Dir = Path.Combine(Path.GetTempPath(), "telvedor-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(Dir, "Images"));
+            foreach (string f in Directory.GetFiles(Path.Combine(oldDir, "Images")))
+                File.Copy(f, Path.Combine(Dir, "Images", Path.GetFileName(f)));
+            for (int i = 0; i + 1 < files.Length; i += 2)
+                File.WriteAllText(Path.Combine(Dir, files[i]), files[i + 1]);
+            Directory.SetCurrentDirectory(Dir);
+            Form = new ModbusForm();
+            Form.Show();
+            Until(() => Get<SplashImg>("ImageBRATADEX").IsDisposed, 10000);
+        }
+
+        public T Get<T>(string name)
+        {
+            return (T)typeof(ModbusForm).GetField(name, Flags).GetValue(Form);
+        }
+
+        public void Set(string name, object value)
+        {
+            typeof(ModbusForm).GetField(name, Flags).SetValue(Form, value);
+        }
+
+        public object Call(string name, params object[] args)
+        {
+            return typeof(ModbusForm).GetMethod(name, Flags).Invoke(Form, args);
+        }
+
+        /// <summary>Runs a handler as a click on the control would: (control, EventArgs.Empty).</summary>
+        public void Click(string handler, string control)
+        {
+            Call(handler, Get<object>(control), EventArgs.Empty);
+        }
+
+        public void Pump(int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        public bool Until(Func<bool> done, int ms)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
+            return done();
+        }
+
+        public void Dispose()
+        {
+            Form.Dispose();
+            Application.DoEvents();
+            Directory.SetCurrentDirectory(oldDir);
+            try { Directory.Delete(Dir, true); } catch (IOException) { }
+        }
+    }
+}
