@@ -122,7 +122,7 @@ public partial class ModbusForm : Form
 				try
 				{
 					SerialCom.PortName = CbTooBox01.Items[CbTooBox01.SelectedIndex].ToString();
-					SerialCom.BaudRate = Convert.ToInt16(CbTooBox02.Text);
+					SerialCom.BaudRate = Convert.ToInt32(CbTooBox02.Text);
 					SerialCom.Open();
 
 					TempoAffichage = 6;
@@ -612,6 +612,15 @@ public partial class ModbusForm : Form
 				// Reset de la trame// remise a zero du buff --> out
 				Buffer_OUT_W_Len = 0;
 				TempoReSend = 0;
+				bExecutionTft = false;
+				if (ChBox000.Checked == true)
+					StateMessage.Text = "Download OK";
+				else
+					StateMessage.Text = "Transfert OK";
+			}
+			else if ((Buffer_IN_Len[Num_process] >= 6) && (Buffer_IN[Num_process, 0] == Test_Trame_envoye.address) && (Buffer_IN[Num_process, 1] == Test_Trame_envoye.fonction) && (Buffer_IN[Num_process, 2] == Test_Trame_envoye.registre_depart_1) && (Buffer_IN[Num_process, 3] == Test_Trame_envoye.registre_depart_0) && (Test_Trame_envoye.fonction == 6))
+			{
+				bExecutionTft = false;
 				if (ChBox000.Checked == true)
 					StateMessage.Text = "Download OK";
 				else
