@@ -128,9 +128,9 @@ public partial class ModbusForm : Form
           { label601_M.Text = ""; return; } }
         if (sender.Equals(label139) || sender.Equals(label239) || sender.Equals(label339) || sender.Equals(checkBox139) || sender.Equals(checkBox239) || sender.Equals(checkBox339))
         { label601_M.Text = "Activation / désactivation du buzzer d'alarme"; return; }
-        if (sender.Equals(label1310) || sender.Equals(label2310) || sender.Equals(label3310) || sender.Equals(label1310_2) || sender.Equals(label2310_2) || sender.Equals(label3310_2) || sender.Equals(TrBar1310) || sender.Equals(TrBar1310) || sender.Equals(TrBar1310))
+        if (sender.Equals(label1310) || sender.Equals(label2310) || sender.Equals(label3310) || sender.Equals(label1310_2) || sender.Equals(label2310_2) || sender.Equals(label3310_2) || sender.Equals(TrBar1310) || sender.Equals(TrBar2310) || sender.Equals(TrBar3310))
         { label601_M.Text = ""; Group60_Image_M.BackgroundImage = ImgBuzzer; return; }
-        if (sender.Equals(label1311) || sender.Equals(label2311) || sender.Equals(label3311) || sender.Equals(label1311_2) || sender.Equals(label2311_2) || sender.Equals(label3311_2) || sender.Equals(TrBar1311) || sender.Equals(TrBar1311) || sender.Equals(TrBar1311))
+        if (sender.Equals(label1311) || sender.Equals(label2311) || sender.Equals(label3311) || sender.Equals(label1311_2) || sender.Equals(label2311_2) || sender.Equals(label3311_2) || sender.Equals(TrBar1311) || sender.Equals(TrBar2311) || sender.Equals(TrBar3311))
         { label601_M.Text = ""; Group60_Image_M.BackgroundImage = ImgBuzzer; return; }
         if (sender.Equals(label1312) || sender.Equals(label2312) || sender.Equals(label3312) || sender.Equals(label1312_2) || sender.Equals(label2312_2) || sender.Equals(label3312_2) || sender.Equals(TxtBox1312) || sender.Equals(TxtBox2312) || sender.Equals(TxtBox3312))
         { label601_M.Text = "Délais avant enclanchement du buzzer (temporisation)"; return; }

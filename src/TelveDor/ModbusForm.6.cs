@@ -530,9 +530,13 @@ namespace TelveDor
 		}
 
 		private void CmdNew_Click(System.Object sender, System.EventArgs e) {
+			Jaldarex = new Bratadex05Cfg();
+			InitListCapteurs();
 		}
 
 		private void CmdOpen_Click(System.Object sender, System.EventArgs e) {
+			ChgtList();
+			InitListCapteurs();
 		}
 
 		/// <summary>

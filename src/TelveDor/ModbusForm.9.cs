@@ -620,13 +620,13 @@ namespace TelveDor
             // imprimerToolStripButton
             // 
             this.imprimerToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.imprimerToolStripButton.Enabled = false;
+            this.imprimerToolStripButton.Enabled = true;
             this.imprimerToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("imprimerToolStripButton.Image")));
             this.imprimerToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.imprimerToolStripButton.Name = "imprimerToolStripButton";
             this.imprimerToolStripButton.Size = new System.Drawing.Size(23, 28);
             this.imprimerToolStripButton.Text = "&Imprimer";
-            this.imprimerToolStripButton.Visible = false;
+            this.imprimerToolStripButton.Visible = true;
             this.imprimerToolStripButton.Click += new System.EventHandler(this.imprimerToolStripButton_Click);
             // 
             // toolStripSeparator1
@@ -729,7 +729,7 @@ namespace TelveDor
             this.BtTooBox02.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.BtTooBox02.AutoSize = false;
             this.BtTooBox02.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.BtTooBox02.Enabled = false;
+            this.BtTooBox02.Enabled = true;
             this.BtTooBox02.Image = ((System.Drawing.Image)(resources.GetObject("BtTooBox02.Image")));
             this.BtTooBox02.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
             this.BtTooBox02.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -737,7 +737,7 @@ namespace TelveDor
             this.BtTooBox02.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.BtTooBox02.Size = new System.Drawing.Size(30, 28);
             this.BtTooBox02.ToolTipText = "About";
-            this.BtTooBox02.Visible = false;
+            this.BtTooBox02.Visible = true;
             this.BtTooBox02.Click += new System.EventHandler(this.CmdAbout);
             // 
             // CmdEditCapt

@@ -54,6 +54,43 @@ namespace TelveDor.Tests
             Call(handler, Get<object>(control), EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Answers the next dialog the program opens, as a user would: once it shows, answer runs
+        /// on it from the message loop that the modal dialog pumps.
+        /// </summary>
+        public void OnDialog(Action<Form> answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                    if (f != Form && f.Visible && !f.IsDisposed)
+                    {
+                        timer.Dispose();
+                        answer(f);
+                        return;
+                    }
+            };
+            timer.Start();
+        }
+
+        /// <summary>Types a file name in a file dialog and confirms it.</summary>
+        public void OnFileDialog(string path)
+        {
+            // Mono's file dialog opens in the folder it used last (kept in ~/.mono/mwf_config),
+            // and hangs on Save when that folder is gone: open it in this test's folder.
+            Type config = typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig");
+            if (config != null)
+                config.GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                    .Invoke(null, new object[] { "FileDialog", "LastFolder", Dir });
+            OnDialog(f =>
+            {
+                foreach (Control c in f.Controls)
+                    if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = path;
+                f.AcceptButton.PerformClick();
+            });
+        }
+
         public void Pump(int ms)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);
