@@ -87,6 +87,19 @@ namespace TelveDor.Tests
         }
 
         [Fact]
+        public void ConnectToAPortThatIsGoneShowsErreurCom()
+        {
+            using (var app = new App("COM1.device", Bratadex500))
+            {
+                File.Delete(Path.Combine(app.Dir, "COM1.device"));
+                app.Click("CmdConnexion", "BtTooBox01");
+                Assert.Equal("ERREUR COM", Status(app));
+                Assert.False(Port<bool>(app, "IsOpen"));
+                Assert.Empty(app.Get<ToolStripComboBox>("CbTooBox01").Items);
+            }
+        }
+
+        [Fact]
         public void MonitorShowsThePressureAndTheInputs()
         {
             using (var app = Connected("address 1\ninput 0 32803\ninput 9 306\ndiscrete 0 1 0 1 0\n"))
