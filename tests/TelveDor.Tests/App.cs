@@ -3,7 +3,6 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using TelveDor;
 
 namespace TelveDor.Tests
 {
@@ -36,11 +35,6 @@ namespace TelveDor.Tests
         public T Get<T>(string name)
         {
             return (T)typeof(ModbusForm).GetField(name, Flags).GetValue(Form);
-        }
-
-        public void Set(string name, object value)
-        {
-            typeof(ModbusForm).GetField(name, Flags).SetValue(Form, value);
         }
 
         public object Call(string name, params object[] args)
@@ -89,12 +83,6 @@ namespace TelveDor.Tests
                     if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = path;
                 f.AcceptButton.PerformClick();
             });
-        }
-
-        public void Pump(int ms)
-        {
-            DateTime end = DateTime.Now.AddMilliseconds(ms);
-            while (DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(10); }
         }
 
         public bool Until(Func<bool> done, int ms)
