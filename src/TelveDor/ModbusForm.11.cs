@@ -1342,7 +1342,7 @@ namespace TelveDor
             this.Input2ValueLabel.Location = new System.Drawing.Point(135, 43);
             this.Input2ValueLabel.Margin = new System.Windows.Forms.Padding(0);
             this.Input2ValueLabel.Name = "Lbl605";
-            this.Input2ValueLabel.Size = new System.Drawing.Size(118, 30);
+            this.Input2ValueLabel.Size = new System.Drawing.Size(118, 36);
             this.Input2ValueLabel.TabIndex = 35;
             this.Input2ValueLabel.Text = "-";
             this.Input2ValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -1369,7 +1369,7 @@ namespace TelveDor
             this.Input1ValueLabel.Location = new System.Drawing.Point(135, 43);
             this.Input1ValueLabel.Margin = new System.Windows.Forms.Padding(0);
             this.Input1ValueLabel.Name = "Lbl604";
-            this.Input1ValueLabel.Size = new System.Drawing.Size(118, 30);
+            this.Input1ValueLabel.Size = new System.Drawing.Size(118, 36);
             this.Input1ValueLabel.TabIndex = 35;
             this.Input1ValueLabel.Text = "-";
             this.Input1ValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;

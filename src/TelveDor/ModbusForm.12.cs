@@ -36,7 +36,7 @@ namespace TelveDor
 			this.Sensor1InputLabel.Location = new System.Drawing.Point(135, 43);
 			this.Sensor1InputLabel.Margin = new System.Windows.Forms.Padding(0);
 			this.Sensor1InputLabel.Name = "Lbl601";
-			this.Sensor1InputLabel.Size = new System.Drawing.Size(118, 30);
+			this.Sensor1InputLabel.Size = new System.Drawing.Size(118, 36);
 			this.Sensor1InputLabel.TabIndex = 0;
 			this.Sensor1InputLabel.Text = "-";
 			this.Sensor1InputLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;

@@ -108,6 +108,17 @@ namespace TelveDor.Tests
                 app.Click("RdButton_Monitor_Click", "toolStripButton1");
                 Assert.True(app.Until(() => app.Get<Label>("Sensor1InputLabel").Text == "-35 Pa", 5000),
                     app.Get<Label>("Sensor1InputLabel").Text);
+                // the reading is drawn on screen, not only held in Text
+                var label = app.Get<Label>("Sensor1InputLabel");
+                using (var drawn = new System.Drawing.Bitmap(label.Width, label.Height))
+                {
+                    label.DrawToBitmap(drawn, new System.Drawing.Rectangle(0, 0, label.Width, label.Height));
+                    bool text = false;
+                    for (int x = 0; x < drawn.Width && !text; x++)
+                        for (int y = 0; y < drawn.Height && !text; y++)
+                            text = drawn.GetPixel(x, y).ToArgb() != label.BackColor.ToArgb();
+                    Assert.True(text, "nothing drawn in " + label.Size);
+                }
                 var active = app.Get<System.Drawing.Image>("ImgIN_Active");
                 Assert.True(app.Until(() => app.Get<GroupBox>("Group661_P").BackgroundImage == active, 4000));
                 Assert.NotSame(active, app.Get<GroupBox>("Group662_P").BackgroundImage);
