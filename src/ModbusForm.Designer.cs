@@ -245,8 +245,11 @@ public partial class ModbusForm : Form
 	{
 		try
 		{
-			SerialCom.DiscardInBuffer();		// Vide le buffer d'entrée
-			SerialCom.DiscardOutBuffer();		// Vide le buffer de sortie
+			if (SerialCom.IsOpen)
+			{
+				SerialCom.DiscardInBuffer();		// Vide le buffer d'entrée
+				SerialCom.DiscardOutBuffer();		// Vide le buffer de sortie
+			}
 			SerialCom.Close();
 			EtatComCnx = false;
 			TempoAffichage = 6;
@@ -293,7 +296,7 @@ public partial class ModbusForm : Form
 				break;
 			}
 		}
-		if (Buffer_IN_Len[Num_buffer] != y)
+		if (y < nbBytes)
 		{
 			x = 0;
 			while (x < Buffer_IN_Len[Num_buffer])
