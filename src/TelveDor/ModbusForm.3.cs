@@ -178,9 +178,9 @@ namespace TelveDor
 		
 		double	Coef=0;
 		// Coef is computed before the switch for every regCapt, so an unparsable sGammeMin or
-		// sGammeMax makes double.Parse throw even for cases that never use it. Parsing follows the
-		// current culture's decimal separator.
-		Coef =( (double.Parse(Capteur_Entree[numCapt].sGammeMax)- double.Parse( Capteur_Entree[numCapt].sGammeMin))/Capteur_Entree[numCapt].NbPosMax);
+		// sGammeMax makes double.Parse throw even for cases that never use it. Parsing takes the
+		// comma as decimal separator, as the catalogue stores it.
+		Coef =( (double.Parse(Capteur_Entree[numCapt].sGammeMax, VirguleDecimale)- double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale))/Capteur_Entree[numCapt].NbPosMax);
 
 
 		switch (regCapt)
@@ -189,22 +189,22 @@ namespace TelveDor
 				// Cases 1–6 hold step positions, and the value sent is position × Coef + min. For
 				// example, a range of 0–100 over 1000 steps gives Coef 0.1, so position 500 sends
 				// 50.
-				ValueStr =(Capteur_Entree[numCapt].GammeMin * Coef)+double.Parse( Capteur_Entree[numCapt].sGammeMin);
+				ValueStr =(Capteur_Entree[numCapt].GammeMin * Coef)+double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
 			case 2:
-				ValueStr = Capteur_Entree[numCapt].GammeMax*Coef + double.Parse( Capteur_Entree[numCapt].sGammeMin);
+				ValueStr = Capteur_Entree[numCapt].GammeMax*Coef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
 			case 3:
-				ValueStr = Capteur_Entree[numCapt].SeuilRelaisMin * Coef + double.Parse( Capteur_Entree[numCapt].sGammeMin);
+				ValueStr = Capteur_Entree[numCapt].SeuilRelaisMin * Coef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
 			case 4:
-				ValueStr = Capteur_Entree[numCapt].SeuilRelaisMax * Coef + double.Parse( Capteur_Entree[numCapt].sGammeMin);
+				ValueStr = Capteur_Entree[numCapt].SeuilRelaisMax * Coef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
 			case 5:
-				ValueStr = Capteur_Entree[numCapt].SeuilBuzzerMin * Coef + double.Parse( Capteur_Entree[numCapt].sGammeMin);
+				ValueStr = Capteur_Entree[numCapt].SeuilBuzzerMin * Coef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
 			case 6:
-				ValueStr = Capteur_Entree[numCapt].SeuilBuzzerMax * Coef + double.Parse( Capteur_Entree[numCapt].sGammeMin);
+				ValueStr = Capteur_Entree[numCapt].SeuilBuzzerMax * Coef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
 			case 7:
 				// Consigne, Hysteresis, the PID coefficients and the response time are sent
@@ -427,32 +427,32 @@ namespace TelveDor
 			
 			// This parse sits inside the try, so bad range strings yield "" rather than an
 			// exception.
-			DecCoef = ((double.Parse(Capteur_Entree[numCapt].sGammeMax)- double.Parse( Capteur_Entree[numCapt].sGammeMin))/Capteur_Entree[numCapt].NbPosMax);
+			DecCoef = ((double.Parse(Capteur_Entree[numCapt].sGammeMax, VirguleDecimale)- double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale))/Capteur_Entree[numCapt].NbPosMax);
 
 			switch (regCapt)
 			{		
 				case 1:
-					Valeur = Capteur_Entree[numCapt].GammeMin * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin);							
+					Valeur = Capteur_Entree[numCapt].GammeMin * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);							
 					AffValue = string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
 				case 2:
-					Valeur = Capteur_Entree[numCapt].GammeMax * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin);			
+					Valeur = Capteur_Entree[numCapt].GammeMax * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);			
 					AffValue = string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
 				case 3:
-					Valeur = Capteur_Entree[numCapt].SeuilRelaisMin * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin);	
+					Valeur = Capteur_Entree[numCapt].SeuilRelaisMin * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);	
 					AffValue =  string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
 				case 4:
-					Valeur = Capteur_Entree[numCapt].SeuilRelaisMax * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin);		
+					Valeur = Capteur_Entree[numCapt].SeuilRelaisMax * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);		
 					AffValue =  string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
 				case 5:
-					Valeur = Capteur_Entree[numCapt].SeuilBuzzerMin * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin);				
+					Valeur = Capteur_Entree[numCapt].SeuilBuzzerMin * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);				
 					AffValue =  string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
 				case 6:
-					Valeur = Capteur_Entree[numCapt].SeuilBuzzerMax * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin);		
+					Valeur = Capteur_Entree[numCapt].SeuilBuzzerMax * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);		
 					AffValue =  string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
 				

@@ -96,10 +96,10 @@ namespace TelveDor
         {
             if (RdButton01.Checked == true)
             {
-                if (ChBox300.Checked == true)
-                    Capteur[1].Validation = 0;
-                else
+                if (ChBox100.Checked == true)
                     Capteur[1].Validation = 1;
+                else
+                    Capteur[1].Validation = 0;
 
                 // TypeCapteur is 0 or 1 from the first checked of checkBox311 and checkBox312, and
                 // 2 when neither is checked.

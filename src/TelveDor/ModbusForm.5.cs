@@ -133,6 +133,7 @@ namespace TelveDor
 					checkBox232.Checked = false;				// Effacer coche et image
 					checkBox232.Image = null;
 					label232.Enabled = false ;
+					label233.Enabled = false ;
 					TxtBox233.Enabled = false ;
 					checkBox234.Enabled = false ;
 					label234.Enabled = false ;
@@ -196,22 +197,23 @@ namespace TelveDor
 				}
 				else
 				{
-					checkBox332.Image = this.ImgOk24;
-					label332.Enabled = true ;
-					label333.Enabled = true ;
-					TxtBox333.Enabled = true ;
-					checkBox334.Enabled = true ;
-					label334.Enabled = true ;
-					checkBox335.Enabled = true ;
-					label335.Enabled = true ;
-					checkBox336.Enabled = true ;
-					label336.Enabled = true ;
-					label337.Enabled = true ;
-					label338.Enabled = true ;
-					label337_2.Enabled = true ;
-					label338_2.Enabled = true ;
-					TrBar337.Enabled = true ;
-					TrBar338.Enabled = true ;
+					checkBox332.Checked = false;				// Effacer coche et image
+					checkBox332.Image = null;
+					label332.Enabled = false ;
+					label333.Enabled = false ;
+					TxtBox333.Enabled = false ;
+					checkBox334.Enabled = false ;
+					label334.Enabled = false ;
+					checkBox335.Enabled = false ;
+					label335.Enabled = false ;
+					checkBox336.Enabled = false ;
+					label336.Enabled = false ;
+					label337.Enabled = false ;
+					label338.Enabled = false ;
+					label337_2.Enabled = false ;
+					label338_2.Enabled = false ;
+					TrBar337.Enabled = false ;
+					TrBar338.Enabled = false ;
 
 					Capteur[3].Relais=0;
 
@@ -266,7 +268,7 @@ namespace TelveDor
 			if(RdButton01.Checked && (CbTooBox03.SelectedIndex==0))
 			{
 				// checkBox132 : Alarme Relais
-				if(checkBox132.Checked && (S3==0))		// Si pas deja utilise par les capteurs
+				if(checkBox132.Checked && ((S3==0)||(Capteur[1].Relais==1)))		// Si pas deja utilise par les capteurs
 				{
 					checkBox132.Image = this.ImgOk24;
 					label137.Enabled = true ;
@@ -447,6 +449,7 @@ namespace TelveDor
 					{
 						checkBox232.Checked = false;				// Effacer coche et image
 						checkBox232.Image = null;
+						label233.Enabled = false ;
 						TxtBox233.Enabled = false ;
 						checkBox234.Enabled = false ;
 						label234.Enabled = false ;
@@ -471,6 +474,7 @@ namespace TelveDor
 				{
 					checkBox232.Checked = false;				// Effacer coche et image
 					checkBox232.Image = null;
+					label233.Enabled = false ;
 					TxtBox233.Enabled = false ;
 					checkBox234.Enabled = false ;
 					label234.Enabled = false ;
@@ -544,6 +548,7 @@ namespace TelveDor
 					{
 						checkBox332.Checked = false;				// Effacer coche et image
 						checkBox332.Image = null;
+						label333.Enabled = false ;
 						TxtBox333.Enabled = false ;
 						checkBox334.Enabled = false ;
 						label334.Enabled = false ;
@@ -568,6 +573,7 @@ namespace TelveDor
 				{
 					checkBox332.Checked = false;				// Effacer coche et image
 					checkBox332.Image = null;
+					label333.Enabled = false ;
 					TxtBox333.Enabled = false ;
 					checkBox334.Enabled = false ;
 					label334.Enabled = false ;
@@ -610,7 +616,7 @@ namespace TelveDor
 			if(RdButton04.Checked && (CbTooBox03.SelectedIndex==0))
 			{
 				// ChBox402 : Alarme Relais
-				if(ChBox402.Checked && (S3==0))		// Si pas deja utilise par les capteurs
+				if(ChBox402.Checked && ((S3==0)||(Capteur_Entree[1].Relais==1)))		// Si pas deja utilise par les capteurs
 				{
 					ChBox402.Image = this.ImgOk24;
 					Lbl409.Enabled = true ;
@@ -651,7 +657,7 @@ namespace TelveDor
 			if(RdButton05.Checked && (CbTooBox03.SelectedIndex==0))
 			{
 				// ChBox502 : Alarme Relais
-				if(ChBox502.Checked && (S3==0))		// Si pas deja utilise par les capteurs
+				if(ChBox502.Checked && ((S3==0)||(Capteur_Entree[2].Relais==1)))		// Si pas deja utilise par les capteurs
 				{
 					ChBox502.Image = this.ImgOk24;
 					Lbl509.Enabled = true ;

@@ -136,8 +136,11 @@ namespace TelveDor
 			XmlSerializer test_ = new XmlSerializer(typeof(Bratadex05Cfg));
 			if (File.Exists(fName) == true) {
 				TextReader reader = new StreamReader(fName);
-				Jaldarex = (Bratadex05Cfg) (test_.Deserialize(reader));
-				reader.Close();
+				try {
+					Jaldarex = (Bratadex05Cfg) (test_.Deserialize(reader));
+				} finally {
+					reader.Close();
+				}
 			}
 		}
 
@@ -256,6 +259,10 @@ namespace TelveDor
 				Page1.Visible = false;
 			}
 		}
+
+		// Range and precision are stored with a comma decimal mark (see CmdAddCapt_Click), as is
+		// the 5 V value once its '.' is replaced; they are read back with this culture.
+		static readonly System.Globalization.CultureInfo VirguleDecimale = System.Globalization.CultureInfo.GetCultureInfo("fr-FR");
 
 		private void CmdAddCapt_Click(System.Object sender, System.EventArgs e) {
 			Capteurs newcpt = new Capteurs();
@@ -432,9 +439,9 @@ namespace TelveDor
 						// The number of slider steps is 100 / precision, capped at 2048. For
 						// example, precision 0,5 gives 200 steps, and 0,01 gives 10000, which is
 						// capped to 2048. Precision 0 gives +Infinity, which is also capped to
-						// 2048. double.Parse uses the current culture, so the comma-decimal text
-						// is read as intended only where ',' is the decimal separator.
-						double diviseur = (1 / (double.Parse(Capteur_Entree[1].sPrecision))) * 100;
+						// 2048. The comma-decimal text is read with a comma as decimal separator,
+						// whatever the current culture.
+						double diviseur = (1 / (double.Parse(Capteur_Entree[1].sPrecision, VirguleDecimale))) * 100;
 						if (diviseur > 2048) {
 							diviseur = 2048;
 						}
@@ -495,7 +502,7 @@ namespace TelveDor
                         
 						// Same step count as for input 1: 100 / precision, capped at 2048;
 						// precision 0,5 gives 200.
-						double diviseur = (1 / (double.Parse(Capteur_Entree[2].sPrecision))) * 100;
+						double diviseur = (1 / (double.Parse(Capteur_Entree[2].sPrecision, VirguleDecimale))) * 100;
 						if (diviseur > 2048) {
 							diviseur = 2048;
 						}
@@ -651,9 +658,9 @@ namespace TelveDor
 				this.label601_M.Text = "";
 			} else if (sender.Equals(checkBox139) || sender.Equals(checkBox239) || sender.Equals(checkBox339)) {
 				this.label601_M.Text = "";
-			} else if (sender.Equals(TrBar1310) || sender.Equals(TrBar1310) || sender.Equals(TrBar1310)) {
+			} else if (sender.Equals(TrBar1310) || sender.Equals(TrBar2310) || sender.Equals(TrBar3310)) {
 				this.label601_M.Text = "";
-			} else if (sender.Equals(TrBar1311) || sender.Equals(TrBar1311) || sender.Equals(TrBar1311)) {
+			} else if (sender.Equals(TrBar1311) || sender.Equals(TrBar2311) || sender.Equals(TrBar3311)) {
 				this.label601_M.Text = "";
 			} else if (sender.Equals(TxtBox1312) || sender.Equals(TxtBox2312) || sender.Equals(TxtBox3312)) {
 				this.label601_M.Text = "";

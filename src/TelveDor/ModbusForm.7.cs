@@ -215,7 +215,7 @@ namespace TelveDor
 		{
 			string nameFileCfg = "";
 			SaveFileDialog boxDialog = new SaveFileDialog();
-			boxDialog.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Personal);
+			boxDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 			if (CbTooBox03.SelectedIndex == 1)
 			{
 				boxDialog.Filter = "Modbus BRATADEX PID config files(*.CFGM)|*.cfgm";
@@ -263,7 +263,7 @@ namespace TelveDor
 		{
 			string nameFileCfg = "";
 			OpenFileDialog boxDialog = new OpenFileDialog();
-			boxDialog.InitialDirectory = Convert.ToString(Environment.SpecialFolder.Personal);
+			boxDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 			if (CbTooBox03.SelectedIndex == 1)
 			{
 				boxDialog.Filter = "Modbus BRATADEX PID config files(*.CFGM)|*.cfgm";
@@ -292,8 +292,21 @@ namespace TelveDor
 						// A .cfgm file holds the three inputs in order, mapped to Capteur[1..3];
 						// Capteur[0] is left as it was. The indexing below assumes at least three
 						// entries.
-						tmp1 = (Capteur_Interne[])objSerializer.Deserialize(XmlReader.Create(objStreamReader, safeSettings));
-						objStreamReader.Close();
+						try
+						{
+							tmp1 = (Capteur_Interne[])objSerializer.Deserialize(XmlReader.Create(objStreamReader, safeSettings));
+						}
+						catch (InvalidOperationException)
+						{
+							TempoAffichage = 6;
+							if (ChBox000.Checked) StateMessage.Text = "File error";
+							else StateMessage.Text = "Erreur de fichier";
+							return;
+						}
+						finally
+						{
+							objStreamReader.Close();
+						}
 						Capteur[1] = tmp1[0];
 						Capteur[2] = tmp1[1];
 						Capteur[3] = tmp1[2];
@@ -319,8 +332,21 @@ namespace TelveDor
 					{
 						TextReader objStreamReader2 = new StreamReader(nameFileCfg);
 						Capteur_Interne tmp2 = new Capteur_Interne();
-						tmp2 = (Capteur_Interne)objSerializer2.Deserialize(XmlReader.Create(objStreamReader2, safeSettings));
-						objStreamReader2.Close();
+						try
+						{
+							tmp2 = (Capteur_Interne)objSerializer2.Deserialize(XmlReader.Create(objStreamReader2, safeSettings));
+						}
+						catch (InvalidOperationException)
+						{
+							TempoAffichage = 6;
+							if (ChBox000.Checked) StateMessage.Text = "File error";
+							else StateMessage.Text = "Erreur de fichier";
+							return;
+						}
+						finally
+						{
+							objStreamReader2.Close();
+						}
 						// A .cfgp file holds input 1 only, so inputs 2 and 3 go back to defaults.
 						Capteur[1] = tmp2;
 						Capteur[2] = new Capteur_Interne();
@@ -328,7 +354,7 @@ namespace TelveDor
 						RdButton01.Checked = true;
 						Capteur_recu = Capteur[1];
 						MAJ_ALL_PANELS(1);
-						RdButton02.Checked = true;
+						RdButton01.Checked = true;
 					}
 				}
 	
@@ -363,6 +389,7 @@ namespace TelveDor
 				label135.Visible = true;
 				checkBox136.Visible = true;
 				label136.Visible = true;
+				RdButton_READ.Enabled = EtatComCnx;
 
 				// Inputs 4 and 5 are disabled in this mode, so the selection moves to input 1.
 				if ((RdButton04.Checked) || (RdButton05.Checked))
@@ -862,6 +889,7 @@ namespace TelveDor
 			bm = new Bitmap(Panel01.Width, Panel01.Height);
 			Panel01.DrawToBitmap(bm, new Rectangle(0, 0, Panel01.Width, Panel01.Height));
 			e.Graphics.DrawImage(bm, a, b);
+			bm.Dispose();
 		}
 
 		void Print_Palen01()

@@ -39,7 +39,7 @@ namespace TelveDor
 
                     // Pour la consigne
 
-                    nFValueToStore = System.Double.Parse(textBox_5V_Value.Text.Replace('.', ','));
+                    nFValueToStore = System.Double.Parse(textBox_5V_Value.Text.Replace('.', ','), VirguleDecimale);
                     // Scaled by 1000, so 4.85 becomes 4850 (0x12F2), sent as 0x12 then 0x2F2's low
                     // byte 0xF2. Only the low 16 bits are written, so the range is 0 to 65.535.
                     nValueToStore = Convert.ToInt32(nFValueToStore * 1000);

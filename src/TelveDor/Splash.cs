@@ -100,9 +100,10 @@ namespace TelveDor
 
 			form.Opacity += addValue;
 
-			// Steps rarely land exactly on the end value, so the test is >= rather than ==.
-			if (form.Opacity >= endingOpacity) {
-				// To stop the opacity from increasing
+			// Steps rarely land exactly on the end value, so the test is >= (<= when fading out)
+			// rather than ==.
+			if ((addValue >= 0) ? (form.Opacity >= endingOpacity) : (form.Opacity <= endingOpacity)) {
+				// To stop the opacity from increasing or decreasing
 				loopTimer.Dispose();
 				// With no subscriber the form stays shown at full opacity and is never closed
 				// here.

@@ -203,6 +203,51 @@ namespace TelveDor.Tests
                 Assert.Contains("holding 23 4900\n", Device(app));
                 Assert.True(app.Until(() => app.Get<int>("TempoAffichage") == 0, 5000));
                 Assert.Equal("Transfert OK", Status(app));
+
+                // "4.85" is 4,85 V under a point-decimal culture too
+                var culture = System.Globalization.CultureInfo.CurrentCulture;
+                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                try
+                {
+                    app.Get<TextBox>("textBox_5V_Value").Text = "4.85";
+                    app.Click("button_5V_Value_Write_Click", "button_5V_Value_Write");
+                    Assert.True(app.Until(() => Device(app).Contains("holding 23 4850\n"), 3000), Device(app));
+                }
+                finally
+                {
+                    System.Globalization.CultureInfo.CurrentCulture = culture;
+                }
+            }
+        }
+
+        [Fact]
+        public void TheSingleRelayStaysWithTheSensorOrInputHoldingIt()
+        {
+            using (var app = Connected(Bratadex500))
+            {
+                var relay1 = app.Get<CheckBox>("checkBox132");
+                relay1.Checked = true;
+                Assert.Equal(1, app.Get<Capteur_Interne[]>("Capteur")[1].Relais);
+                // its own claim does not block it when the selection runs again
+                app.Call("SelectRelay", relay1, EventArgs.Empty);
+                Assert.True(relay1.Checked);
+                Assert.Equal(1, app.Get<Capteur_Interne[]>("Capteur")[1].Relais);
+
+                // input 4 cannot take the relay sensor 1 holds
+                app.Get<RadioButton>("RdButton04").PerformClick();
+                var relay4 = app.Get<CheckBox>("ChBox402");
+                relay4.Checked = true;
+                Assert.False(relay4.Checked);
+                Assert.Equal("Relais pas disponible", Status(app));
+
+                app.Get<RadioButton>("RdButton01").PerformClick();
+                relay1.Checked = false;
+                Assert.Equal(0, app.Get<Capteur_Interne[]>("Capteur")[1].Relais);
+                app.Get<RadioButton>("RdButton04").PerformClick();
+                relay4.Checked = true;
+                app.Call("SelectRelay", relay4, EventArgs.Empty);
+                Assert.True(relay4.Checked);
+                Assert.Equal(1, app.Get<EntreeJALDAREX[]>("Capteur_Entree")[1].Relais);
             }
         }
     }

@@ -35,6 +35,16 @@ namespace TelveDor.Tests
                 app.Click("RdButton_LOAD_Click", "ouvrirToolStripButton");
                 Assert.Equal(-30, app.Get<Capteur_Interne[]>("Capteur")[1].GammeMin);
                 Assert.Equal(-30, app.Get<TrackBar>("TrBar122").Value);
+                Assert.True(app.Get<RadioButton>("RdButton01").Checked);
+
+                // a file that is not a configuration changes nothing
+                string other = Path.Combine(app.Dir, "autre.cfgp");
+                File.WriteAllText(other, "<Bratadex05Cfg />");
+                MoveRangeMin(app, -10);
+                app.OnFileDialog(other);
+                app.Click("RdButton_LOAD_Click", "ouvrirToolStripButton");
+                Assert.Equal(-10, app.Get<Capteur_Interne[]>("Capteur")[1].GammeMin);
+                Assert.Equal("Erreur de fichier", app.Get<ToolStripStatusLabel>("StateMessage").Text);
             }
         }
 
