@@ -85,6 +85,15 @@ namespace TelveDor.Tests
             });
         }
 
+        /// <summary>Runs the steps under another culture (decimal mark), then restores the test's own.</summary>
+        public static void InCulture(string name, Action steps)
+        {
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo(name);
+            try { steps(); }
+            finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
+        }
+
         public bool Until(Func<bool> done, int ms)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);

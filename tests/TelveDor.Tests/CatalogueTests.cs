@@ -76,9 +76,7 @@ namespace TelveDor.Tests
                 Assert.Equal(200, app.Get<TrackBar>("TrBar402").Maximum);
 
                 // the catalogue's precision "0,5" gives the same 200 steps under a point-decimal culture
-                var culture = System.Globalization.CultureInfo.CurrentCulture;
-                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("en-US");
-                try
+                App.InCulture("en-US", () =>
                 {
                     app.Click("SelectRefCapt4_Click", "CmBox402");
                     Assert.Equal(200, app.Get<TrackBar>("TrBar402").Maximum);
@@ -86,11 +84,7 @@ namespace TelveDor.Tests
                     app.Get<ComboBox>("CmBox501").SelectedIndex = 0;
                     app.Get<ComboBox>("CmBox502").SelectedIndex = 0;
                     Assert.Equal(200, app.Get<TrackBar>("TrBar502").Maximum);
-                }
-                finally
-                {
-                    System.Globalization.CultureInfo.CurrentCulture = culture;
-                }
+                });
             }
         }
     }

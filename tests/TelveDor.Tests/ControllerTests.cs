@@ -205,18 +205,12 @@ namespace TelveDor.Tests
                 Assert.Equal("Transfert OK", Status(app));
 
                 // "4.85" is 4,85 V under a point-decimal culture too
-                var culture = System.Globalization.CultureInfo.CurrentCulture;
-                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("en-US");
-                try
+                App.InCulture("en-US", () =>
                 {
                     app.Get<TextBox>("textBox_5V_Value").Text = "4.85";
                     app.Click("button_5V_Value_Write_Click", "button_5V_Value_Write");
                     Assert.True(app.Until(() => Device(app).Contains("holding 23 4850\n"), 3000), Device(app));
-                }
-                finally
-                {
-                    System.Globalization.CultureInfo.CurrentCulture = culture;
-                }
+                });
             }
         }
 
