@@ -23,7 +23,7 @@ partial class ModbusForm
         label223_S.Location = new System.Drawing.Point(20, 85);
         label223_S.Name = "label223_S";
         label223_S.Size = new System.Drawing.Size(50, 20);
-        label223_S.TabIndex = TENSION_READ;
+        label223_S.TabIndex = 13;
         label223_S.Text = "Max :";
         label223_S.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
         label223_S.MouseLeave += new System.EventHandler(MouseLeave_HELP);
@@ -115,7 +115,7 @@ partial class ModbusForm
         //
         checkBox211.Appearance = System.Windows.Forms.Appearance.Button;
         checkBox211.ImeMode = ImeMode.NoControl;
-        checkBox211.Location = new System.Drawing.Point(8, TEMPS_REPONSE);
+        checkBox211.Location = new System.Drawing.Point(8, 17);
         checkBox211.Name = "checkBox211";
         checkBox211.Size = new System.Drawing.Size(28, 28);
         checkBox211.TabIndex = 34;
@@ -138,7 +138,7 @@ partial class ModbusForm
         Panel03.Controls.Add(this.Group33);
         Panel03.Controls.Add(this.Group32_S);
         Panel03.Controls.Add(this.Group31);
-        Panel03.Location = new System.Drawing.Point(113, VERSION);
+        Panel03.Location = new System.Drawing.Point(113, 14);
         Panel03.Name = "Panel03";
         Panel03.Size = new System.Drawing.Size(400, 640);
         Panel03.TabIndex = 5;
@@ -571,7 +571,7 @@ partial class ModbusForm
         this.Group33.Location = new System.Drawing.Point(3, 270);
         this.Group33.Name = "Group33";
         this.Group33.Size = new System.Drawing.Size(394, 363);
-        this.Group33.TabIndex = MESURE_READ;
+        this.Group33.TabIndex = 11;
         this.Group33.TabStop = false;
         this.Group33.Text = "SORTIE";
         this.Group33.MouseHover += new System.EventHandler(MouseLeave_Groupe_HELP);
@@ -1223,7 +1223,7 @@ partial class ModbusForm
         this.label323v_S.Location = new System.Drawing.Point(300, 85);
         this.label323v_S.Name = "label323v_S";
         this.label323v_S.Size = new System.Drawing.Size(90, 20);
-        this.label323v_S.TabIndex = COEF_KP;
+        this.label323v_S.TabIndex = 15;
         this.label323v_S.Text = "100 %";
         this.label323v_S.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
         this.label323v_S.MouseLeave += new System.EventHandler(MouseLeave_HELP);
@@ -1239,7 +1239,7 @@ partial class ModbusForm
         this.label322v_S.Location = new System.Drawing.Point(300, 55);
         this.label322v_S.Name = "label322v_S";
         this.label322v_S.Size = new System.Drawing.Size(90, 20);
-        this.label322v_S.TabIndex = VERSION;
+        this.label322v_S.TabIndex = 14;
         this.label322v_S.Text = "0 %";
         this.label322v_S.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
         this.label322v_S.MouseLeave += new System.EventHandler(MouseLeave_HELP);
@@ -1254,7 +1254,7 @@ partial class ModbusForm
         this.label323_S.Location = new System.Drawing.Point(20, 85);
         this.label323_S.Name = "label323_S";
         this.label323_S.Size = new System.Drawing.Size(50, 20);
-        this.label323_S.TabIndex = TENSION_READ;
+        this.label323_S.TabIndex = 13;
         this.label323_S.Text = "Max :";
         this.label323_S.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
         this.label323_S.MouseLeave += new System.EventHandler(MouseLeave_HELP);

@@ -543,13 +543,13 @@ public partial class ModbusForm : Form
 			else if ((Buffer_IN_Len[Num_process] >= 39) && (Buffer_IN[Num_process, 0] == Test_Trame_recu.address) && (Buffer_IN[Num_process, 1] == Test_Trame_recu.fonction) && (Buffer_IN[Num_process, 2] == Test_Trame_recu.Nbr_oct) && (Test_Trame_recu.fonction == 3))
 			{
 				int i = 3;
-				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, 1); i += 2;
-				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, 2); i += 2;
-				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, 9); i += 2;
+				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, GAMME_MIN); i += 2;
+				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, GAMME_MAX); i += 2;
+				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, OFFSET); i += 2;
 
 				Capteur_recu.Num_Sortie = (short)((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1]); i += 2;
 
-				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, 7); i += 2;
+				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, CONSIGNE); i += 2;
 
 				Capteur_recu.Type_Regul = (short)((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1]); i += 2;
 
@@ -577,18 +577,18 @@ public partial class ModbusForm : Form
 				}
 				Capteur_recu.Relais = 0;//deprecated
 
-				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, 4); i += 2;
-				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, 3); i += 2;
-				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, 8); i += 2;
-				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, 6); i += 2;
-				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, 5); i += 2;
+				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, RELAY_MAX); i += 2;
+				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, RELAY_MIN); i += 2;
+				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, HYSTERESIS); i += 2;
+				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, BUZZER_MAX); i += 2;
+				ConvRegToValue_Read((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1], 0, BUZZER_MIN); i += 2;
 
 				Capteur_recu.DelaisBuzzer = (short)((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1]); i += 2;
 				Capteur_recu.TempsBuzzer = (short)((Buffer_IN[Num_process, i] * 256) + Buffer_IN[Num_process, i + 1]); i += 2;
 
 				Read_recept_OK = true;
 			}
-			else if ((Buffer_IN_Len[Num_process] >= 6) && (Buffer_IN[Num_process, 0] == Test_Trame_envoye.address) && (Buffer_IN[Num_process, 1] == Test_Trame_envoye.fonction) && (Buffer_IN[Num_process, 2] == Test_Trame_envoye.registre_depart_1) && (Buffer_IN[Num_process, 3] == Test_Trame_envoye.registre_depart_0) && (Buffer_IN[Num_process, 4] == Test_Trame_envoye.Nbr_data_1) && (Buffer_IN[Num_process, 5] == Test_Trame_envoye.Nbr_data_0) && (Test_Trame_envoye.fonction == COEF_KP))
+			else if ((Buffer_IN_Len[Num_process] >= 6) && (Buffer_IN[Num_process, 0] == Test_Trame_envoye.address) && (Buffer_IN[Num_process, 1] == Test_Trame_envoye.fonction) && (Buffer_IN[Num_process, 2] == Test_Trame_envoye.registre_depart_1) && (Buffer_IN[Num_process, 3] == Test_Trame_envoye.registre_depart_0) && (Buffer_IN[Num_process, 4] == Test_Trame_envoye.Nbr_data_1) && (Buffer_IN[Num_process, 5] == Test_Trame_envoye.Nbr_data_0) && (Test_Trame_envoye.fonction == 15))
 			{
 				Buffer_OUT_W_Len = 0;
 				TempoReSend = 0;
@@ -644,7 +644,7 @@ public partial class ModbusForm : Form
 		Int16 exposant = 0;
 		Mant = (Value_Reg & 0x3ff);
 		signe = (Int16)((Value_Reg & 0x400) >> 10);
-		exposant = (Int16)((Value_Reg & 0x3800) >> MESURE_READ);
+		exposant = (Int16)((Value_Reg & 0x3800) >> 11);
 		Mant = Mant * coeff[exposant];
 		if (signe == 1)
 			Mant = -Mant;
@@ -652,40 +652,40 @@ public partial class ModbusForm : Form
 		{
 			switch (regCapt)
 			{
-				case 1:
+				case GAMME_MIN:
 					Capteur_recu.GammeMin = (Int16)(Mant);
 					break;
-				case 2:
+				case GAMME_MAX:
 					Capteur_recu.GammeMax = (Int16)(Mant);
 					break;
-				case 9:
+				case OFFSET:
 					Capteur_recu.Offset = Mant;
 					break;
-				case 7:
+				case CONSIGNE:
 					Capteur_recu.Consigne = Mant;
 					break;
-				case 4:
+				case RELAY_MAX:
 					Capteur_recu.SeuilRelaisMax = (Int16)(Mant);
 					break;
-				case 3:
+				case RELAY_MIN:
 					Capteur_recu.SeuilRelaisMin = (Int16)(Mant);
 					break;
-				case 8:
+				case HYSTERESIS:
 					Capteur_recu.SeuilRelaisHyst = (Int16)(Mant);
 					break;
-				case 6:
+				case BUZZER_MAX:
 					Capteur_recu.SeuilBuzzerMax = (Int16)(Mant);
 					break;
-				case 5:
+				case BUZZER_MIN:
 					Capteur_recu.SeuilBuzzerMin = (Int16)(Mant);
 					break;
-				case 11:
+				case MESURE_READ:
 					Capteur_recu.Mesure_READ = Mant;
 					break;
-				case 12:
+				case CONSIGNE_READ:
 					Capteur_recu.Consigne_READ = Mant;
 					break;
-				case 13:
+				case TENSION_READ:
 					Capteur_recu.Tension_sortie_READ = Mant;
 
 					break;
@@ -695,40 +695,40 @@ public partial class ModbusForm : Form
 		{
 			switch (regCapt)
 			{
-				case 1:
+				case GAMME_MIN:
 					Capteur[numCapt].GammeMin = (Int16)(Mant);
 					break;
-				case 2:
+				case GAMME_MAX:
 					Capteur[numCapt].GammeMax = (Int16)(Mant);
 					break;
-				case 9:
+				case OFFSET:
 					Capteur[numCapt].Offset = Mant;
 					break;
-				case 7:
+				case CONSIGNE:
 					Capteur[numCapt].Consigne = Mant;
 					break;
-				case 4:
+				case RELAY_MAX:
 					Capteur[numCapt].SeuilRelaisMax = (Int16)(Mant);
 					break;
-				case 3:
+				case RELAY_MIN:
 					Capteur[numCapt].SeuilRelaisMin = (Int16)(Mant);
 					break;
-				case 8:
+				case HYSTERESIS:
 					Capteur[numCapt].SeuilRelaisHyst = (Int16)(Mant);
 					break;
-				case 6:
+				case BUZZER_MAX:
 					Capteur[numCapt].SeuilBuzzerMax = (Int16)(Mant);
 					break;
-				case 5:
+				case BUZZER_MIN:
 					Capteur[numCapt].SeuilBuzzerMin = (Int16)(Mant);
 					break;
-				case 11:
+				case MESURE_READ:
 					Capteur[numCapt].Mesure_READ = Mant;
 					break;
-				case 12:
+				case CONSIGNE_READ:
 					Capteur[numCapt].Consigne_READ = Mant;
 					break;
-				case 13:
+				case TENSION_READ:
 					Capteur[numCapt].Tension_sortie_READ = Mant;
 					break;
 			}
@@ -741,7 +741,7 @@ public partial class ModbusForm : Form
 		Int16 exposant = 0;
 		Mant = (Value_Reg & 0x3ff);
 		signe = (Int16)((Value_Reg & 0x400) >> 10);
-		exposant = (Int16)((Value_Reg & 0x3800) >> MESURE_READ);
+		exposant = (Int16)((Value_Reg & 0x3800) >> 11);
 		Mant = Mant * coeff[exposant];
 		if (signe == 1)
 			Mant = -Mant;

@@ -137,7 +137,7 @@ namespace TelveDor
 			this.Panel02.Controls.Add(this.Group23);
 			this.Panel02.Controls.Add(this.Group22_S);
 			this.Panel02.Controls.Add(this.Group21);
-			this.Panel02.Location = new System.Drawing.Point(113, VERSION);
+			this.Panel02.Location = new System.Drawing.Point(113, 14);
 			this.Panel02.Name = "Panel02";
 			this.Panel02.Size = new System.Drawing.Size(400, 640);
 			this.Panel02.TabIndex = 4;
@@ -537,7 +537,7 @@ namespace TelveDor
 			this.Group23.Location = new System.Drawing.Point(3, 270);
 			this.Group23.Name = "Group23";
 			this.Group23.Size = new System.Drawing.Size(394, 363);
-			this.Group23.TabIndex = MESURE_READ;
+			this.Group23.TabIndex = 11;
 			this.Group23.TabStop = false;
 			this.Group23.Text = "SORTIE";
 			this.Group23.MouseHover += new System.EventHandler(this.MouseLeave_Groupe_HELP);
@@ -1165,7 +1165,7 @@ namespace TelveDor
 			this.label223v_S.Location = new System.Drawing.Point(300, 85);
 			this.label223v_S.Name = "label223v_S";
 			this.label223v_S.Size = new System.Drawing.Size(90, 20);
-			this.label223v_S.TabIndex = COEF_KP;
+			this.label223v_S.TabIndex = 15;
 			this.label223v_S.Text = "120 °C";
 			this.label223v_S.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.label223v_S.MouseLeave += new System.EventHandler(this.MouseLeave_HELP);
@@ -1180,7 +1180,7 @@ namespace TelveDor
 			this.label222v_S.Location = new System.Drawing.Point(300, 55);
 			this.label222v_S.Name = "label222v_S";
 			this.label222v_S.Size = new System.Drawing.Size(90, 20);
-			this.label222v_S.TabIndex = VERSION;
+			this.label222v_S.TabIndex = 14;
 			this.label222v_S.Text = "-40 °C";
 			this.label222v_S.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.label222v_S.MouseLeave += new System.EventHandler(this.MouseLeave_HELP);

@@ -63,7 +63,7 @@ namespace TelveDor
             // 
             this.checkBox311.Appearance = System.Windows.Forms.Appearance.Button;
             this.checkBox311.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.checkBox311.Location = new System.Drawing.Point(8, TEMPS_REPONSE);
+            this.checkBox311.Location = new System.Drawing.Point(8, 17);
             this.checkBox311.Name = "checkBox311";
             this.checkBox311.Size = new System.Drawing.Size(28, 28);
             this.checkBox311.TabIndex = 34;
@@ -82,7 +82,7 @@ namespace TelveDor
             this.Panel04.Controls.Add(this.Group43);
             this.Panel04.Controls.Add(this.Group42);
             this.Panel04.Controls.Add(this.Group41);
-            this.Panel04.Location = new System.Drawing.Point(113, VERSION);
+            this.Panel04.Location = new System.Drawing.Point(113, 14);
             this.Panel04.Name = "Panel04";
             this.Panel04.Size = new System.Drawing.Size(400, 640);
             this.Panel04.TabIndex = 6;
@@ -149,7 +149,7 @@ namespace TelveDor
             this.Group43.Location = new System.Drawing.Point(3, 253);
             this.Group43.Name = "Group43";
             this.Group43.Size = new System.Drawing.Size(394, 379);
-            this.Group43.TabIndex = MESURE_READ;
+            this.Group43.TabIndex = 11;
             this.Group43.TabStop = false;
             this.Group43.Text = "SORTIE";
             // 
@@ -507,7 +507,7 @@ namespace TelveDor
             // 
             this.ChBox401.Appearance = System.Windows.Forms.Appearance.Button;
             this.ChBox401.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.ChBox401.Location = new System.Drawing.Point(MESURE_READ, 52);
+            this.ChBox401.Location = new System.Drawing.Point(11, 52);
             this.ChBox401.Name = "ChBox401";
             this.ChBox401.Size = new System.Drawing.Size(28, 28);
             this.ChBox401.TabIndex = 24;
@@ -542,7 +542,7 @@ namespace TelveDor
             this.Lbl407.Location = new System.Drawing.Point(261, 51);
             this.Lbl407.Name = "Lbl407";
             this.Lbl407.Size = new System.Drawing.Size(127, 20);
-            this.Lbl407.TabIndex = COEF_KP;
+            this.Lbl407.TabIndex = 15;
             this.Lbl407.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // Lbl406
@@ -554,7 +554,7 @@ namespace TelveDor
             this.Lbl406.Location = new System.Drawing.Point(261, 22);
             this.Lbl406.Name = "Lbl406";
             this.Lbl406.Size = new System.Drawing.Size(127, 20);
-            this.Lbl406.TabIndex = VERSION;
+            this.Lbl406.TabIndex = 14;
             this.Lbl406.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // TrBar402
@@ -566,7 +566,7 @@ namespace TelveDor
             this.TrBar402.Maximum = 1000;
             this.TrBar402.Name = "TrBar402";
             this.TrBar402.Size = new System.Drawing.Size(200, 24);
-            this.TrBar402.TabIndex = CONSIGNE_READ;
+            this.TrBar402.TabIndex = 12;
             this.TrBar402.TickStyle = System.Windows.Forms.TickStyle.None;
             this.TrBar402.Value = 1000;
             this.TrBar402.Scroll += new System.EventHandler(this.SelectRangeMax_PAir);
@@ -580,7 +580,7 @@ namespace TelveDor
             this.Lbl405.Location = new System.Drawing.Point(8, 49);
             this.Lbl405.Name = "Lbl405";
             this.Lbl405.Size = new System.Drawing.Size(58, 20);
-            this.Lbl405.TabIndex = TENSION_READ;
+            this.Lbl405.TabIndex = 13;
             this.Lbl405.Text = "Max :";
             this.Lbl405.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -593,7 +593,7 @@ namespace TelveDor
             this.TrBar401.Maximum = 1000;
             this.TrBar401.Name = "TrBar401";
             this.TrBar401.Size = new System.Drawing.Size(200, 24);
-            this.TrBar401.TabIndex = MESURE_READ;
+            this.TrBar401.TabIndex = 11;
             this.TrBar401.TickStyle = System.Windows.Forms.TickStyle.None;
             this.TrBar401.Scroll += new System.EventHandler(this.SelectRangeMin_PAir);
             // 
@@ -687,7 +687,7 @@ namespace TelveDor
             this.Panel05.Controls.Add(this.Group53);
             this.Panel05.Controls.Add(this.Group52);
             this.Panel05.Controls.Add(this.Group51);
-            this.Panel05.Location = new System.Drawing.Point(113, VERSION);
+            this.Panel05.Location = new System.Drawing.Point(113, 14);
             this.Panel05.Name = "Panel05";
             this.Panel05.Size = new System.Drawing.Size(400, 640);
             this.Panel05.TabIndex = 7;
@@ -754,7 +754,7 @@ namespace TelveDor
             this.Group53.Location = new System.Drawing.Point(3, 253);
             this.Group53.Name = "Group53";
             this.Group53.Size = new System.Drawing.Size(394, 379);
-            this.Group53.TabIndex = MESURE_READ;
+            this.Group53.TabIndex = 11;
             this.Group53.TabStop = false;
             this.Group53.Text = "SORTIE";
             // 
@@ -1021,7 +1021,7 @@ namespace TelveDor
             this.Lbl523.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Lbl523.ForeColor = System.Drawing.Color.Black;
             this.Lbl523.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.Lbl523.Location = new System.Drawing.Point(MESURE_READ, 335);
+            this.Lbl523.Location = new System.Drawing.Point(11, 335);
             this.Lbl523.Name = "Lbl523";
             this.Lbl523.Size = new System.Drawing.Size(168, 27);
             this.Lbl523.TabIndex = 41;
@@ -1116,7 +1116,7 @@ namespace TelveDor
             // 
             this.ChBox501.Appearance = System.Windows.Forms.Appearance.Button;
             this.ChBox501.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.ChBox501.Location = new System.Drawing.Point(MESURE_READ, 52);
+            this.ChBox501.Location = new System.Drawing.Point(11, 52);
             this.ChBox501.Name = "ChBox501";
             this.ChBox501.Size = new System.Drawing.Size(28, 28);
             this.ChBox501.TabIndex = 24;
@@ -1151,7 +1151,7 @@ namespace TelveDor
             this.Lbl507.Location = new System.Drawing.Point(258, 51);
             this.Lbl507.Name = "Lbl507";
             this.Lbl507.Size = new System.Drawing.Size(130, 20);
-            this.Lbl507.TabIndex = COEF_KP;
+            this.Lbl507.TabIndex = 15;
             this.Lbl507.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // Lbl506
@@ -1163,7 +1163,7 @@ namespace TelveDor
             this.Lbl506.Location = new System.Drawing.Point(258, 22);
             this.Lbl506.Name = "Lbl506";
             this.Lbl506.Size = new System.Drawing.Size(130, 20);
-            this.Lbl506.TabIndex = VERSION;
+            this.Lbl506.TabIndex = 14;
             this.Lbl506.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // TrBar502
@@ -1176,7 +1176,7 @@ namespace TelveDor
             this.TrBar502.Maximum = 1000;
             this.TrBar502.Name = "TrBar502";
             this.TrBar502.Size = new System.Drawing.Size(200, 24);
-            this.TrBar502.TabIndex = CONSIGNE_READ;
+            this.TrBar502.TabIndex = 12;
             this.TrBar502.TickStyle = System.Windows.Forms.TickStyle.None;
             this.TrBar502.Value = 1000;
             this.TrBar502.Scroll += new System.EventHandler(this.SelectRangeMax_PAir);
@@ -1190,7 +1190,7 @@ namespace TelveDor
             this.Lbl505.Location = new System.Drawing.Point(8, 49);
             this.Lbl505.Name = "Lbl505";
             this.Lbl505.Size = new System.Drawing.Size(58, 20);
-            this.Lbl505.TabIndex = TENSION_READ;
+            this.Lbl505.TabIndex = 13;
             this.Lbl505.Text = "Max :";
             this.Lbl505.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
@@ -1204,7 +1204,7 @@ namespace TelveDor
             this.TrBar501.Maximum = 1000;
             this.TrBar501.Name = "TrBar501";
             this.TrBar501.Size = new System.Drawing.Size(200, 24);
-            this.TrBar501.TabIndex = MESURE_READ;
+            this.TrBar501.TabIndex = 11;
             this.TrBar501.TickStyle = System.Windows.Forms.TickStyle.None;
             this.TrBar501.Scroll += new System.EventHandler(this.SelectRangeMin_PAir);
             // 

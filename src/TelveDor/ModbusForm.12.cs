@@ -50,7 +50,7 @@ namespace TelveDor
 			this.Group664_P.Location = new System.Drawing.Point(201, 361);
 			this.Group664_P.Name = "Group664_P";
 			this.Group664_P.Size = new System.Drawing.Size(190, 100);
-			this.Group664_P.TabIndex = TEMPS_REPONSE;
+			this.Group664_P.TabIndex = 17;
 			this.Group664_P.TabStop = false;
 			this.Group664_P.Tag = "";
 			this.Group664_P.Text = "RELAIS 2";
@@ -65,7 +65,7 @@ namespace TelveDor
 			this.Group661_P.Location = new System.Drawing.Point(1, 271);
 			this.Group661_P.Name = "Group661_P";
 			this.Group661_P.Size = new System.Drawing.Size(190, 90);
-			this.Group661_P.TabIndex = COEF_KP;
+			this.Group661_P.TabIndex = 15;
 			this.Group661_P.TabStop = false;
 			this.Group661_P.Tag = "";
 			this.Group661_P.Text = "IN 1";
@@ -407,7 +407,7 @@ namespace TelveDor
 			this.Group664_M.Location = new System.Drawing.Point(201, 361);
 			this.Group664_M.Name = "Group664_M";
 			this.Group664_M.Size = new System.Drawing.Size(190, 100);
-			this.Group664_M.TabIndex = TEMPS_REPONSE;
+			this.Group664_M.TabIndex = 17;
 			this.Group664_M.TabStop = false;
 			this.Group664_M.Tag = "";
 			this.Group664_M.Text = "RELAIS 2";
@@ -422,7 +422,7 @@ namespace TelveDor
 			this.Group661_M.Location = new System.Drawing.Point(1, 271);
 			this.Group661_M.Name = "Group661_M";
 			this.Group661_M.Size = new System.Drawing.Size(190, 90);
-			this.Group661_M.TabIndex = COEF_KP;
+			this.Group661_M.TabIndex = 15;
 			this.Group661_M.TabStop = false;
 			this.Group661_M.Tag = "";
 			this.Group661_M.Text = "IN 1";
@@ -448,7 +448,7 @@ namespace TelveDor
 			this.Group60_M.Controls.Add(this.Group60_Image_M);
 			this.Group60_M.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
 			this.Group60_M.ForeColor = System.Drawing.Color.WhiteSmoke;
-			this.Group60_M.Location = new System.Drawing.Point(523, MESURE_READ);
+			this.Group60_M.Location = new System.Drawing.Point(523, 11);
 			this.Group60_M.Name = "Group60_M";
 			this.Group60_M.Size = new System.Drawing.Size(390, 172);
 			this.Group60_M.TabIndex = 32;
@@ -459,7 +459,7 @@ namespace TelveDor
 			this.Group60_Image_M.BackColor = System.Drawing.Color.Transparent;
 			this.Group60_Image_M.Controls.Add(this.label601_M);
 			this.Group60_Image_M.ForeColor = System.Drawing.Color.Transparent;
-			this.Group60_Image_M.Location = new System.Drawing.Point(5, MESURE_READ);
+			this.Group60_Image_M.Location = new System.Drawing.Point(5, 11);
 			this.Group60_Image_M.Name = "Group60_Image_M";
 			this.Group60_Image_M.Size = new System.Drawing.Size(380, 158);
 			this.Group60_Image_M.TabIndex = 50;
@@ -634,7 +634,7 @@ namespace TelveDor
 			this.Lbl700.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold);
 			this.Lbl700.ForeColor = System.Drawing.Color.Black;
 			this.Lbl700.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-			this.Lbl700.Location = new System.Drawing.Point(3, TENSION_READ);
+			this.Lbl700.Location = new System.Drawing.Point(3, 13);
 			this.Lbl700.Name = "Lbl700";
 			this.Lbl700.Size = new System.Drawing.Size(508, 32);
 			this.Lbl700.TabIndex = 26;
@@ -688,7 +688,7 @@ namespace TelveDor
 			this.TxtBox705.Location = new System.Drawing.Point(237, 251);
 			this.TxtBox705.Name = "TxtBox705";
 			this.TxtBox705.Size = new System.Drawing.Size(61, 21);
-			this.TxtBox705.TabIndex = COEF_KP;
+			this.TxtBox705.TabIndex = 15;
 			//
 			// Lbl708
 			//
@@ -698,7 +698,7 @@ namespace TelveDor
 			this.Lbl708.Location = new System.Drawing.Point(77, 251);
 			this.Lbl708.Name = "Lbl708";
 			this.Lbl708.Size = new System.Drawing.Size(156, 20);
-			this.Lbl708.TabIndex = VERSION;
+			this.Lbl708.TabIndex = 14;
 			this.Lbl708.Text = "Resolution:";
 			this.Lbl708.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			//
@@ -708,7 +708,7 @@ namespace TelveDor
 			this.TxtBox704.Location = new System.Drawing.Point(237, 222);
 			this.TxtBox704.Name = "TxtBox704";
 			this.TxtBox704.Size = new System.Drawing.Size(61, 21);
-			this.TxtBox704.TabIndex = TENSION_READ;
+			this.TxtBox704.TabIndex = 13;
 			//
 			// TxtBox703
 			//
@@ -716,7 +716,7 @@ namespace TelveDor
 			this.TxtBox703.Location = new System.Drawing.Point(237, 193);
 			this.TxtBox703.Name = "TxtBox703";
 			this.TxtBox703.Size = new System.Drawing.Size(61, 21);
-			this.TxtBox703.TabIndex = CONSIGNE_READ;
+			this.TxtBox703.TabIndex = 12;
 			//
 			// TxtBox702
 			//
@@ -724,7 +724,7 @@ namespace TelveDor
 			this.TxtBox702.Location = new System.Drawing.Point(237, 98);
 			this.TxtBox702.Name = "TxtBox702";
 			this.TxtBox702.Size = new System.Drawing.Size(134, 21);
-			this.TxtBox702.TabIndex = MESURE_READ;
+			this.TxtBox702.TabIndex = 11;
 			//
 			// TxtBox701
 			//

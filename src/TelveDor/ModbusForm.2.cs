@@ -370,21 +370,21 @@ namespace TelveDor
                 // Each register is sent high byte first, split from the Int16 with shifts and
                 // masks. A value of -1000 goes out as 0xFC 0x18.
                 Int16 data_16;
-                data_16 = ConvStrToReg(Num_Capteur_, 1);
+                data_16 = ConvStrToReg(Num_Capteur_, GAMME_MIN);
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
-                data_16 = ConvStrToReg(Num_Capteur_, 2);
+                data_16 = ConvStrToReg(Num_Capteur_, GAMME_MAX);
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg(Num_Capteur_, 9);
+                data_16 = ConvStrToReg(Num_Capteur_, OFFSET);
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
 
                 ByteArray_W[k++] = 0;
                 ByteArray_W[k++] =(byte)Capteur[Num_Capteur_].Num_Sortie;
 
-                data_16 = ConvStrToReg(Num_Capteur_, 7);
+                data_16 = ConvStrToReg(Num_Capteur_, CONSIGNE);
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
 
@@ -432,15 +432,15 @@ namespace TelveDor
                 }
 
                    
-                data_16 = ConvStrToReg(Num_Capteur_, 4);
+                data_16 = ConvStrToReg(Num_Capteur_, RELAY_MAX);
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg(Num_Capteur_, 3);
+                data_16 = ConvStrToReg(Num_Capteur_, RELAY_MIN);
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg(Num_Capteur_, 8);
+                data_16 = ConvStrToReg(Num_Capteur_, HYSTERESIS);
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);            
 
@@ -453,11 +453,11 @@ namespace TelveDor
                 }
 
 
-                data_16 = ConvStrToReg(Num_Capteur_, 6);
+                data_16 = ConvStrToReg(Num_Capteur_, BUZZER_MAX);
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg(Num_Capteur_, 5);
+                data_16 = ConvStrToReg(Num_Capteur_, BUZZER_MIN);
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
 
@@ -500,10 +500,8 @@ namespace TelveDor
                 int k = 0;
                 ByteArray_W[k++] = Device_add;
                 Test_Trame_envoye.address = Device_add;
-                // The function code byte is taken from COEF_KP, and Test_Trame_envoye records the
-                // same code.
-                ByteArray_W[k++] = COEF_KP;
-                Test_Trame_envoye.fonction = COEF_KP;
+                ByteArray_W[k++] = 15;
+                Test_Trame_envoye.fonction = 15;
                 ByteArray_W[k++] = 0;
                 Test_Trame_envoye.registre_depart_1 = 0;
                 // Three coils per sensor, so sensors 1, 2 and 3 start at coils 0, 3 and 6. Any
@@ -661,11 +659,11 @@ namespace TelveDor
                 localByte[k++] = 0;
                 localByte[k++] = (Byte)Capteur_Entree[numEntree_].TypeConnexion;
                 Int16 data_16;
-                data_16 = ConvStrToReg_Entree(numEntree_, 1);
+                data_16 = ConvStrToReg_Entree(numEntree_, GAMME_MIN);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg_Entree(numEntree_, 2);
+                data_16 = ConvStrToReg_Entree(numEntree_, GAMME_MAX);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
@@ -673,19 +671,19 @@ namespace TelveDor
                 localByte[k++] = 0;
                 localByte[k++] = (Byte)Capteur_Entree[numEntree_].NumRelais;
 
-                data_16 = ConvStrToReg_Entree(numEntree_, 3);
+                data_16 = ConvStrToReg_Entree(numEntree_, RELAY_MIN);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg_Entree(numEntree_, 4);
+                data_16 = ConvStrToReg_Entree(numEntree_, RELAY_MAX);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
                 
-                data_16 = ConvStrToReg_Entree(numEntree_, 5);
+                data_16 = ConvStrToReg_Entree(numEntree_, BUZZER_MIN);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg_Entree(numEntree_, 6);
+                data_16 = ConvStrToReg_Entree(numEntree_, BUZZER_MAX);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
@@ -701,17 +699,17 @@ namespace TelveDor
 
                 localByte[k++] = 0;
                 localByte[k++] = Capteur_Entree[numEntree_].Type_regul;
-                data_16 = ConvStrToReg_Entree(numEntree_, 7);
+                data_16 = ConvStrToReg_Entree(numEntree_, CONSIGNE);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
                 data_16 = ConvStrToReg_Entree(numEntree_, COEF_KP);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg_Entree(numEntree_, 16);
+                data_16 = ConvStrToReg_Entree(numEntree_, COEF_KI);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
-                data_16 = ConvStrToReg_Entree(numEntree_, 8);
+                data_16 = ConvStrToReg_Entree(numEntree_, HYSTERESIS);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
                 
@@ -792,30 +790,30 @@ namespace TelveDor
                 localByte[k++] = (Byte)0;
 
                 Int16 data_16;
-                data_16 = ConvStrToReg(numEntree_, 1);
+                data_16 = ConvStrToReg(numEntree_, GAMME_MIN);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg(numEntree_, 2);
+                data_16 = ConvStrToReg(numEntree_, GAMME_MAX);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
                 localByte[k++] = 0;
                 localByte[k++] = (Byte)Capteur[numEntree].NumRelais;
 
-                data_16 = ConvStrToReg(numEntree_, 3);
+                data_16 = ConvStrToReg(numEntree_, RELAY_MIN);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg(numEntree_, 4);
+                data_16 = ConvStrToReg(numEntree_, RELAY_MAX);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg(numEntree_, 5);
+                data_16 = ConvStrToReg(numEntree_, BUZZER_MIN);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
-                data_16 = ConvStrToReg(numEntree_, 6);
+                data_16 = ConvStrToReg(numEntree_, BUZZER_MAX);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
@@ -829,17 +827,17 @@ namespace TelveDor
 
                 localByte[k++] = 0;
                 localByte[k++] = (Byte)Capteur[numEntree].Type_Regul;
-                data_16 = ConvStrToReg(numEntree_, 7);
+                data_16 = ConvStrToReg(numEntree_, CONSIGNE);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
                 data_16 = ConvStrToReg(numEntree_, COEF_KP);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
-                data_16 = ConvStrToReg(numEntree_, 16);
+                data_16 = ConvStrToReg(numEntree_, COEF_KI);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
-                data_16 = ConvStrToReg(numEntree_, 8);
+                data_16 = ConvStrToReg(numEntree_, HYSTERESIS);
                 localByte[k++] = (Byte)((data_16 >> 8) & 0xFF);
                 localByte[k++] = (Byte)((data_16) & 0xFF);
 
@@ -874,8 +872,7 @@ namespace TelveDor
 
         #region read register
         /// <summary>
-        /// Read coils (function 1) from address 0. The quantity byte reuses MESURE_READ, while the
-        /// expected byte count is fixed at 2.
+        /// Read 11 coils (function 1) from address 0; their 2 bytes are expected back.
         /// </summary>
         private bool Get_Coil_Register(byte Num_Capteur_)
         {
@@ -895,8 +892,8 @@ namespace TelveDor
                 Test_Trame_recu.registre_depart_0 = 0;
                 ByteArray_R[k++] = 0;
                 Test_Trame_recu.Nbr_data_1 = 0;
-                ByteArray_R[k++] = MESURE_READ;
-                Test_Trame_recu.Nbr_data_0 = MESURE_READ;
+                ByteArray_R[k++] = 11;
+                Test_Trame_recu.Nbr_data_0 = 11;
                 Test_Trame_recu.Nbr_oct = 2;
                 GetCRC(ByteArray_R, k, ref m_CRC);
                 ByteArray_R[k++] = m_CRC[0];

@@ -35,44 +35,44 @@ namespace TelveDor
 
 		switch (regCapt)
 		{
-			case 1:
+			case GAMME_MIN:
 				ValueStr = Capteur[numCapt].GammeMin;
 				break;
-			case 2:
+			case GAMME_MAX:
 				ValueStr = Capteur[numCapt].GammeMax;
 				break;
-			case 3:
+			case RELAY_MIN:
 				ValueStr = Capteur[numCapt].SeuilRelaisMin;
 				break;
-			case 4:
+			case RELAY_MAX:
 				ValueStr = Capteur[numCapt].SeuilRelaisMax;
 				break;
-			case 5:
+			case BUZZER_MIN:
 				ValueStr = Capteur[numCapt].SeuilBuzzerMin;
 				break;
-			case 6:
+			case BUZZER_MAX:
 				ValueStr = Capteur[numCapt].SeuilBuzzerMax;
 				break;
-			case 7:
+			case CONSIGNE:
 				ValueStr = Capteur[numCapt].Consigne;
 				break;
-			case 8:
+			case HYSTERESIS:
 				// In the PID view (index 1), the relay hysteresis is sent in place of Hysteresis.
 				if (CbTooBox03.SelectedIndex == 1) // si c'est une tempo on converti en mesure & non % dans la couche modbus
 					ValueStr = Capteur[numCapt].SeuilRelaisHyst;
 				else
 					ValueStr = Capteur[numCapt].Hysteresis; 
 				break;
-			case 9:
+			case OFFSET:
 				ValueStr = Capteur[numCapt].Offset;
 				break;
-			case 15:
+			case COEF_KP:
 				ValueStr = Capteur[numCapt].Coef_Kp;
 				break;
-			case 16:
+			case COEF_KI:
 				ValueStr = Capteur[numCapt].Coef_Ki;
 				break;
-			case 17:
+			case TEMPS_REPONSE:
 				// Outside the inputs view (index 0), ValueStr stays 0, so a zero register is
 				// built.
 				if(CbTooBox03.SelectedIndex == 0)
@@ -143,20 +143,19 @@ namespace TelveDor
 		// The cast truncates toward zero, so digits beyond the mantissa are dropped, not rounded.
 		RetValue = (Int16)ValueStr;
 		// The register packs a 10-bit magnitude (0..1023) under this mask, the sign at bit 10,
-		// nbDp shifted by MESURE_READ and the sensor type shifted by VERSION. VERSION also selects
-		// a case in ConvRegToStr, so changing it moves a field here too.
+		// nbDp shifted by 11 and the sensor type shifted by 14.
 		RetValue &= 0x03FF;
 
 		if (BitNeg == 1)
 			RetValue |= 0x0400;
 
 		// decalage sur le nb de DP
-		RetNQ = (short)(nbDp << MESURE_READ);
+		RetNQ = (short)(nbDp << 11);
 
 		RetValue |= RetNQ;
 
 		// decalage sur le type de capteur
-		RetNQ = (short)(BitDp << VERSION);
+		RetNQ = (short)(BitDp << 14);
 		RetValue |= RetNQ;
 
 		return RetValue;
@@ -185,45 +184,45 @@ namespace TelveDor
 
 		switch (regCapt)
 		{
-			case 1:
+			case GAMME_MIN:
 				// Cases 1–6 hold step positions, and the value sent is position × Coef + min. For
 				// example, a range of 0–100 over 1000 steps gives Coef 0.1, so position 500 sends
 				// 50.
 				ValueStr =(Capteur_Entree[numCapt].GammeMin * Coef)+double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
-			case 2:
+			case GAMME_MAX:
 				ValueStr = Capteur_Entree[numCapt].GammeMax*Coef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
-			case 3:
+			case RELAY_MIN:
 				ValueStr = Capteur_Entree[numCapt].SeuilRelaisMin * Coef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
-			case 4:
+			case RELAY_MAX:
 				ValueStr = Capteur_Entree[numCapt].SeuilRelaisMax * Coef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
-			case 5:
+			case BUZZER_MIN:
 				ValueStr = Capteur_Entree[numCapt].SeuilBuzzerMin * Coef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
-			case 6:
+			case BUZZER_MAX:
 				ValueStr = Capteur_Entree[numCapt].SeuilBuzzerMax * Coef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);
 				break;
-			case 7:
+			case CONSIGNE:
 				// Consigne, Hysteresis, the PID coefficients and the response time are sent
 				// without range scaling.
 				ValueStr = Capteur_Entree[numCapt].Consigne;
 				break;
 			
-			case 8:
+			case HYSTERESIS:
 				ValueStr = Capteur_Entree[numCapt].Hysteresis;
 				break;
 			
 
-			case 15:
+			case COEF_KP:
 				ValueStr = Capteur_Entree[numCapt].Coef_Kp;
 				break;
-			case 16:
+			case COEF_KI:
 				ValueStr = Capteur_Entree[numCapt].Coef_Ki;
 				break;
-			case 17:
+			case TEMPS_REPONSE:
 					ValueStr = Capteur_Entree[numCapt].Temps_reponse;
 				break;
 			default:
@@ -282,12 +281,12 @@ namespace TelveDor
 			RetValue |= 0x0400;
 
 		// decalage sur le nb de DP
-		RetNQ = (short)(nbDp << MESURE_READ);
+		RetNQ = (short)(nbDp << 11);
 
 		RetValue |= RetNQ;
 
 		// decalage sur le type de capteur
-		RetNQ = (short)(BitDp << VERSION);
+		RetNQ = (short)(BitDp << 14);
 		RetValue |= RetNQ;
 
 		return RetValue;
@@ -306,37 +305,36 @@ namespace TelveDor
 			
 			switch (regCapt)
 			{
-				case 1:
+				case GAMME_MIN:
 					Valeur = Capteur[numCapt].GammeMin;
 					AffValue = string.Format(Capteur[numCapt].FormatAff, Valeur) + " " + Capteur[numCapt].sUnite;
 					break;
-				case 2:
+				case GAMME_MAX:
 					Valeur = Capteur[numCapt].GammeMax;
 					AffValue = string.Format(Capteur[numCapt].FormatAff, Valeur) + " " + Capteur[numCapt].sUnite;
 					break;
-				case 3:
+				case RELAY_MIN:
 					Valeur = Capteur[numCapt].SeuilRelaisMin;
 					AffValue =  string.Format(Capteur[numCapt].FormatAff, Valeur) + " " + Capteur[numCapt].sUnite;
 					break;
-				case 4:
+				case RELAY_MAX:
 					Valeur = Capteur[numCapt].SeuilRelaisMax;
 					AffValue =  string.Format(Capteur[numCapt].FormatAff, Valeur) + " " + Capteur[numCapt].sUnite;
 					break;
-				case 5:
+				case BUZZER_MIN:
 					Valeur = Capteur[numCapt].SeuilBuzzerMin;
 					AffValue =  string.Format(Capteur[numCapt].FormatAff, Valeur) + " " + Capteur[numCapt].sUnite;
 					break;
-				case 6:
+				case BUZZER_MAX:
 					Valeur = Capteur[numCapt].SeuilBuzzerMax;
 					AffValue =  string.Format(Capteur[numCapt].FormatAff, Valeur) + " " + Capteur[numCapt].sUnite;
 					break;
 				// mesure
-				case 11:
+				case MESURE_READ:
 					Valeur = (ushort)((ushort)Capteur[numCapt].Mesure_READ & 0x7FFF);
 					// Measurements use bit 15 as the sign and bits 0–14 as the magnitude, unlike
-					// the bit-10 sign of the setpoint format. The comparison with 1 below relies
-					// on COEF_KP shifting bit 15 down to bit 0.
-					BitNeg = (short)(((ushort)Capteur[numCapt].Mesure_READ & 0x8000)>>COEF_KP); // masque signe
+					// the bit-10 sign of the setpoint format.
+					BitNeg = (short)(((ushort)Capteur[numCapt].Mesure_READ & 0x8000)>>15); // masque signe
 			
 					
 
@@ -384,16 +382,16 @@ namespace TelveDor
 
 					AffValue = string.Format(Capteur[numCapt].FormatAff, ValAff) + " " + Capteur[numCapt].sUnite;
 					break;
-				case 12:
+				case CONSIGNE_READ:
 					Valeur = Capteur[numCapt].Consigne_READ;
 					AffValue = string.Format(Capteur[numCapt].FormatAff, Valeur) + " " + Capteur[numCapt].sUnite;
 					break;
-				case 13:
+				case TENSION_READ:
 					Valeur = Capteur[numCapt].Tension_sortie_READ;
 					AffValue = string.Format("{0:0.##}", Valeur )+" V";
 					break;
 
-				case 14:
+				case VERSION:
 					// Ignores numCapt and always formats the global version.
 					Valeur = Version_Read;
 					AffValue = "v" + string.Format("{0:0.##}", Valeur );
@@ -431,35 +429,35 @@ namespace TelveDor
 
 			switch (regCapt)
 			{		
-				case 1:
+				case GAMME_MIN:
 					Valeur = Capteur_Entree[numCapt].GammeMin * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);							
 					AffValue = string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
-				case 2:
+				case GAMME_MAX:
 					Valeur = Capteur_Entree[numCapt].GammeMax * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);			
 					AffValue = string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
-				case 3:
+				case RELAY_MIN:
 					Valeur = Capteur_Entree[numCapt].SeuilRelaisMin * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);	
 					AffValue =  string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
-				case 4:
+				case RELAY_MAX:
 					Valeur = Capteur_Entree[numCapt].SeuilRelaisMax * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);		
 					AffValue =  string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
-				case 5:
+				case BUZZER_MIN:
 					Valeur = Capteur_Entree[numCapt].SeuilBuzzerMin * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);				
 					AffValue =  string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
-				case 6:
+				case BUZZER_MAX:
 					Valeur = Capteur_Entree[numCapt].SeuilBuzzerMax * DecCoef + double.Parse(Capteur_Entree[numCapt].sGammeMin, VirguleDecimale);		
 					AffValue =  string.Format(Capteur_Entree[numCapt].FormatAff, Valeur) + " " + Capteur_Entree[numCapt].sUnite;
 					break;
 				
 				// mesure
-				case 11:
+				case MESURE_READ:
 					Valeur = (ushort)((ushort)Capteur_Entree[numCapt].Mesure & 0x7FFF);
-					BitNeg = (short)(((ushort)Capteur_Entree[numCapt].Mesure & 0x8000) >> COEF_KP); // masque signe
+					BitNeg = (short)(((ushort)Capteur_Entree[numCapt].Mesure & 0x8000) >> 15); // masque signe
 			
 					
 

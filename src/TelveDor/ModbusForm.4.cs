@@ -222,14 +222,14 @@ namespace TelveDor
                 {
                     // Labels pair with sliders by number: 122/123 is the range, 137/138 the relay,
                     // 1310/1311 the buzzer, read with second arguments 1 to 6 in that order.
-                    label122v_S.Text = ConvRegToStr(1, 1);
-                    label123v_S.Text = ConvRegToStr(1, 2);
+                    label122v_S.Text = ConvRegToStr(1, GAMME_MIN);
+                    label123v_S.Text = ConvRegToStr(1, GAMME_MAX);
 
-                    label137_2.Text = ConvRegToStr(1, 3);
-                    label138_2.Text = ConvRegToStr(1, 4);
+                    label137_2.Text = ConvRegToStr(1, RELAY_MIN);
+                    label138_2.Text = ConvRegToStr(1, RELAY_MAX);
 
-                    label1310_2.Text = ConvRegToStr(1, 5);
-                    label1311_2.Text = ConvRegToStr(1, 6);
+                    label1310_2.Text = ConvRegToStr(1, BUZZER_MIN);
+                    label1311_2.Text = ConvRegToStr(1, BUZZER_MAX);
                 }
                 catch
                 {
@@ -240,14 +240,14 @@ namespace TelveDor
             {
                 try
                 {
-                    label222v_S.Text = ConvRegToStr(2, 1);
-                    label223v_S.Text = ConvRegToStr(2, 2);
+                    label222v_S.Text = ConvRegToStr(2, GAMME_MIN);
+                    label223v_S.Text = ConvRegToStr(2, GAMME_MAX);
 
-                    label237_2.Text = ConvRegToStr(2, 3);
-                    label238_2.Text = ConvRegToStr(2, 4);
+                    label237_2.Text = ConvRegToStr(2, RELAY_MIN);
+                    label238_2.Text = ConvRegToStr(2, RELAY_MAX);
 
-                    label2310_2.Text = ConvRegToStr(2, 5);
-                    label2311_2.Text = ConvRegToStr(2, 6);
+                    label2310_2.Text = ConvRegToStr(2, BUZZER_MIN);
+                    label2311_2.Text = ConvRegToStr(2, BUZZER_MAX);
                 }
                 catch
                 {
@@ -258,14 +258,14 @@ namespace TelveDor
             {
                 try
                 {
-                    label322v_S.Text = ConvRegToStr(3, 1);
-                    label323v_S.Text = ConvRegToStr(3, 2);
+                    label322v_S.Text = ConvRegToStr(3, GAMME_MIN);
+                    label323v_S.Text = ConvRegToStr(3, GAMME_MAX);
 
-                    label337_2.Text = ConvRegToStr(3, 3);
-                    label338_2.Text = ConvRegToStr(3, 4);
+                    label337_2.Text = ConvRegToStr(3, RELAY_MIN);
+                    label338_2.Text = ConvRegToStr(3, RELAY_MAX);
 
-                    label3310_2.Text = ConvRegToStr(3, 5);
-                    label3311_2.Text = ConvRegToStr(3, 6);
+                    label3310_2.Text = ConvRegToStr(3, BUZZER_MIN);
+                    label3311_2.Text = ConvRegToStr(3, BUZZER_MAX);
                 }
                 catch
                 {
@@ -278,14 +278,14 @@ namespace TelveDor
                 {
                     // Inputs 4 and 5 are read through ConvRegToStr_Entree, with first argument 1
                     // or 2 matching Capteur_Entree[1] and [2] filled above.
-                    Lbl406.Text = ConvRegToStr_Entree(1, 1);
-                    Lbl407.Text = ConvRegToStr_Entree(1, 2);
+                    Lbl406.Text = ConvRegToStr_Entree(1, GAMME_MIN);
+                    Lbl407.Text = ConvRegToStr_Entree(1, GAMME_MAX);
 
-                    Lbl413.Text = ConvRegToStr_Entree(1, 3);
-                    Lbl414.Text = ConvRegToStr_Entree(1, 4);
+                    Lbl413.Text = ConvRegToStr_Entree(1, RELAY_MIN);
+                    Lbl414.Text = ConvRegToStr_Entree(1, RELAY_MAX);
 
-                    Lbl420.Text = ConvRegToStr_Entree(1, 5);
-                    Lbl421.Text = ConvRegToStr_Entree(1, 6);
+                    Lbl420.Text = ConvRegToStr_Entree(1, BUZZER_MIN);
+                    Lbl421.Text = ConvRegToStr_Entree(1, BUZZER_MAX);
                 }
                 catch
                 {
@@ -296,14 +296,14 @@ namespace TelveDor
             {
                 try
                 {
-                    Lbl506.Text = ConvRegToStr_Entree(2, 1);
-                    Lbl507.Text = ConvRegToStr_Entree(2, 2);
+                    Lbl506.Text = ConvRegToStr_Entree(2, GAMME_MIN);
+                    Lbl507.Text = ConvRegToStr_Entree(2, GAMME_MAX);
 
-                    Lbl513.Text = ConvRegToStr_Entree(2, 3);
-                    Lbl514.Text = ConvRegToStr_Entree(2, 4);
+                    Lbl513.Text = ConvRegToStr_Entree(2, RELAY_MIN);
+                    Lbl514.Text = ConvRegToStr_Entree(2, RELAY_MAX);
 
-                    Lbl520.Text = ConvRegToStr_Entree(2, 5);
-                    Lbl521.Text = ConvRegToStr_Entree(2, 6);
+                    Lbl520.Text = ConvRegToStr_Entree(2, BUZZER_MIN);
+                    Lbl521.Text = ConvRegToStr_Entree(2, BUZZER_MAX);
                 }
                 catch
                 {

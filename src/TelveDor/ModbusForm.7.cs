@@ -25,8 +25,8 @@ namespace TelveDor
 				TrBar122.Value = (int)(Capteur[1].GammeMin);
 				TrBar123.Value = (int)(Capteur[1].GammeMax);
 				// Labels are refreshed after the range is set so they show the new limits.
-				label122v_S.Text = ConvRegToStr(1, 1);
-				label123v_S.Text = ConvRegToStr(1, 2);
+				label122v_S.Text = ConvRegToStr(1, GAMME_MIN);
+				label123v_S.Text = ConvRegToStr(1, GAMME_MAX);
 				if (checkBox112.Checked) // on actionne des relais
 				{
 					Capteur[1].Type_Fonction_Capteur = 1;
@@ -55,8 +55,8 @@ namespace TelveDor
 				Capteur[2].GammeMin = -40;
 				TrBar222.Value = (int)(Capteur[2].GammeMin);
 				TrBar223.Value = (int)(Capteur[2].GammeMax);
-				label222v_S.Text = ConvRegToStr(2, 1);
-				label223v_S.Text = ConvRegToStr(2, 2);
+				label222v_S.Text = ConvRegToStr(2, GAMME_MIN);
+				label223v_S.Text = ConvRegToStr(2, GAMME_MAX);
 
 				if (checkBox212.Checked) // on actionne des relais
 				{
@@ -82,8 +82,8 @@ namespace TelveDor
 				Capteur[3].GammeMin = 0;
 				TrBar322.Value = (int)(Capteur[3].GammeMin);
 				TrBar323.Value = (int)(Capteur[3].GammeMax);
-				label322v_S.Text = ConvRegToStr(3, 1);
-				label323v_S.Text = ConvRegToStr(3, 2);
+				label322v_S.Text = ConvRegToStr(3, GAMME_MIN);
+				label323v_S.Text = ConvRegToStr(3, GAMME_MAX);
 
 				if (checkBox312.Checked) // on actionne des relais
 				{

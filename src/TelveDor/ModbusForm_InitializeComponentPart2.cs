@@ -203,7 +203,7 @@ namespace TelveDor
             // checkBox111
             this.checkBox111.Appearance = System.Windows.Forms.Appearance.Button;
             this.checkBox111.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.checkBox111.Location = new System.Drawing.Point(8, TEMPS_REPONSE);
+            this.checkBox111.Location = new System.Drawing.Point(8, 17);
             this.checkBox111.Name = "checkBox111";
             this.checkBox111.Size = new System.Drawing.Size(28, 28);
             this.checkBox111.TabIndex = 30;
@@ -340,7 +340,7 @@ namespace TelveDor
             this.label123v_S.Location = new System.Drawing.Point(300, 85);
             this.label123v_S.Name = "label123v_S";
             this.label123v_S.Size = new System.Drawing.Size(90, 20);
-            this.label123v_S.TabIndex = COEF_KP;
+            this.label123v_S.TabIndex = 15;
             this.label123v_S.Text = "60 Pa";
             this.label123v_S.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label123v_S.MouseLeave += new System.EventHandler(MouseLeave_HELP);
@@ -353,7 +353,7 @@ namespace TelveDor
             this.label122v_S.Location = new System.Drawing.Point(300, 55);
             this.label122v_S.Name = "label122v_S";
             this.label122v_S.Size = new System.Drawing.Size(90, 20);
-            this.label122v_S.TabIndex = VERSION;
+            this.label122v_S.TabIndex = 14;
             this.label122v_S.Text = "-60 Pa";
             this.label122v_S.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.label122v_S.MouseLeave += new System.EventHandler(MouseLeave_HELP);
@@ -366,7 +366,7 @@ namespace TelveDor
             this.label123_S.Location = new System.Drawing.Point(20, 85);
             this.label123_S.Name = "label123_S";
             this.label123_S.Size = new System.Drawing.Size(50, 20);
-            this.label123_S.TabIndex = TENSION_READ;
+            this.label123_S.TabIndex = 13;
             this.label123_S.Text = "Max :";
             this.label123_S.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label123_S.MouseLeave += new System.EventHandler(MouseLeave_HELP);
@@ -449,7 +449,7 @@ namespace TelveDor
             this.Group13.Location = new System.Drawing.Point(3, 270);
             this.Group13.Name = "Group13";
             this.Group13.Size = new System.Drawing.Size(394, 363);
-            this.Group13.TabIndex = MESURE_READ;
+            this.Group13.TabIndex = 11;
             this.Group13.TabStop = false;
             this.Group13.Text = "SORTIE";
             this.Group13.MouseHover += new System.EventHandler(this.MouseLeave_Groupe_HELP);
