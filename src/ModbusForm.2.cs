@@ -200,7 +200,7 @@ public partial class ModbusForm : Form
                 // The (int) cast truncates toward zero, so a GammeMin of -12.7 gives -12 and 99.9
                 // gives 99. TrackBar.Value throws ArgumentOutOfRangeException outside
                 // Minimum..Maximum, so the bar limits must cover both range ends.
-                TrBar137.Value = (int)Capteur[numEntree].GammeMin;
+                TrBar137.Value = Capteur[numEntree].GammeMin;
                 // Runs only after the bar value is set, so it sees the pinned position.
                 TransfertGamme();
                 label137.Enabled = false; TrBar137.Enabled = false;
@@ -214,8 +214,8 @@ public partial class ModbusForm : Form
                 // GammeMin..GammeMax range, and every threshold control is disabled.
                 Capteur[numEntree].Type_Fonction_Relais = 0;
                 checkBox134.Image = null;
-                TrBar137.Value = (int)Capteur[numEntree].GammeMin;
-                TrBar138.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar137.Value = Capteur[numEntree].GammeMin;
+                TrBar138.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label138.Enabled = false; TrBar138.Enabled = false;
                 label137.Enabled = false; TrBar137.Enabled = false;
@@ -231,7 +231,7 @@ public partial class ModbusForm : Form
                 checkBox235.Checked = false; checkBox236.Checked = false;
                 checkBox234.Image = ImgOk24;
                 Capteur[numEntree].Type_Fonction_Relais = 1;
-                TrBar237.Value = (int)Capteur[numEntree].GammeMin;
+                TrBar237.Value = Capteur[numEntree].GammeMin;
                 TransfertGamme();
                 label237.Enabled = false; TrBar237.Enabled = false;
                 label238.Enabled = true; TrBar238.Enabled = true;
@@ -242,8 +242,8 @@ public partial class ModbusForm : Form
             {
                 Capteur[numEntree].Type_Fonction_Relais = 0;
                 checkBox234.Image = null;
-                TrBar237.Value = (int)Capteur[numEntree].GammeMin;
-                TrBar238.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar237.Value = Capteur[numEntree].GammeMin;
+                TrBar238.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label238.Enabled = false; TrBar238.Enabled = false;
                 label237.Enabled = false; TrBar237.Enabled = false;
@@ -258,7 +258,7 @@ public partial class ModbusForm : Form
                 checkBox335.Checked = false; checkBox336.Checked = false;
                 Capteur[numEntree].Type_Fonction_Relais = 1;
                 checkBox334.Image = ImgOk24;
-                TrBar337.Value = (int)Capteur[numEntree].GammeMin;
+                TrBar337.Value = Capteur[numEntree].GammeMin;
                 TransfertGamme();
                 label337.Enabled = false; TrBar337.Enabled = false;
                 label338.Enabled = true; TrBar338.Enabled = true;
@@ -269,8 +269,8 @@ public partial class ModbusForm : Form
             {
                 Capteur[numEntree].Type_Fonction_Relais = 0;
                 checkBox334.Image = null;
-                TrBar337.Value = (int)Capteur[numEntree].GammeMin;
-                TrBar338.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar337.Value = Capteur[numEntree].GammeMin;
+                TrBar338.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label338.Enabled = false; TrBar338.Enabled = false;
                 label337.Enabled = false; TrBar337.Enabled = false;
@@ -295,7 +295,7 @@ public partial class ModbusForm : Form
                 // locked, and only TrBar137 stays adjustable.
                 Capteur[numEntree].Type_Fonction_Relais = 2;
                 checkBox135.Image = ImgOk24;
-                TrBar138.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar138.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label137.Enabled = true; TrBar137.Enabled = true;
                 label138.Enabled = false; TrBar138.Enabled = false;
@@ -306,8 +306,8 @@ public partial class ModbusForm : Form
             {
                 Capteur[numEntree].Type_Fonction_Relais = 0;
                 checkBox135.Image = null;
-                TrBar137.Value = (int)Capteur[numEntree].GammeMin;
-                TrBar138.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar137.Value = Capteur[numEntree].GammeMin;
+                TrBar138.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label138.Enabled = false; TrBar138.Enabled = false;
                 label137.Enabled = false; TrBar137.Enabled = false;
@@ -322,7 +322,7 @@ public partial class ModbusForm : Form
                 checkBox234.Checked = false; checkBox236.Checked = false;
                 Capteur[numEntree].Type_Fonction_Relais = 2;
                 checkBox235.Image = ImgOk24;
-                TrBar238.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar238.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label237.Enabled = true; TrBar237.Enabled = true;
                 label238.Enabled = false; TrBar238.Enabled = false;
@@ -333,8 +333,8 @@ public partial class ModbusForm : Form
             {
                 Capteur[numEntree].Type_Fonction_Relais = 0;
                 checkBox235.Image = null;
-                TrBar237.Value = (int)Capteur[numEntree].GammeMin;
-                TrBar238.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar237.Value = Capteur[numEntree].GammeMin;
+                TrBar238.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label238.Enabled = false; TrBar238.Enabled = false;
                 label237.Enabled = false; TrBar237.Enabled = false;
@@ -349,7 +349,7 @@ public partial class ModbusForm : Form
                 checkBox334.Checked = false; checkBox336.Checked = false;
                 Capteur[numEntree].Type_Fonction_Relais = 2;
                 checkBox335.Image = ImgOk24;
-                TrBar338.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar338.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label337.Enabled = true; TrBar337.Enabled = true;
                 label338.Enabled = false; TrBar338.Enabled = false;
@@ -360,8 +360,8 @@ public partial class ModbusForm : Form
             {
                 Capteur[numEntree].Type_Fonction_Relais = 0;
                 checkBox335.Image = null;
-                TrBar337.Value = (int)Capteur[numEntree].GammeMin;
-                TrBar338.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar337.Value = Capteur[numEntree].GammeMin;
+                TrBar338.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label338.Enabled = false; TrBar338.Enabled = false;
                 label337.Enabled = false; TrBar337.Enabled = false;
@@ -395,8 +395,8 @@ public partial class ModbusForm : Form
             {
                 Capteur[numEntree].Type_Fonction_Relais = 0;
                 checkBox136.Image = null;
-                TrBar137.Value = (int)Capteur[numEntree].GammeMin;
-                TrBar138.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar137.Value = Capteur[numEntree].GammeMin;
+                TrBar138.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label138.Enabled = false; TrBar138.Enabled = false;
                 label137.Enabled = false; TrBar137.Enabled = false;
@@ -420,8 +420,8 @@ public partial class ModbusForm : Form
             {
                 Capteur[numEntree].Type_Fonction_Relais = 0;
                 checkBox236.Image = null;
-                TrBar237.Value = (int)Capteur[numEntree].GammeMin;
-                TrBar238.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar237.Value = Capteur[numEntree].GammeMin;
+                TrBar238.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label238.Enabled = false; TrBar238.Enabled = false;
                 label237.Enabled = false; TrBar237.Enabled = false;
@@ -445,8 +445,8 @@ public partial class ModbusForm : Form
             {
                 Capteur[numEntree].Type_Fonction_Relais = 0;
                 checkBox336.Image = null;
-                TrBar337.Value = (int)Capteur[numEntree].GammeMin;
-                TrBar338.Value = (int)Capteur[numEntree].GammeMax;
+                TrBar337.Value = Capteur[numEntree].GammeMin;
+                TrBar338.Value = Capteur[numEntree].GammeMax;
                 TransfertGamme();
                 label338.Enabled = false; TrBar338.Enabled = false;
                 label337.Enabled = false; TrBar337.Enabled = false;

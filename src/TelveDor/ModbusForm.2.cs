@@ -390,7 +390,7 @@ namespace TelveDor
 
                 ByteArray_W[k++] = 0;
                 ByteArray_W[k++] = (byte)Capteur[Num_Capteur_].Type_Regul;
-                data_16 = (Int16)Capteur[Num_Capteur_].Temps_reponse;
+                data_16 = Capteur[Num_Capteur_].Temps_reponse;
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
                 data_16 = (Int16)Capteur[Num_Capteur_].Coef_Kp;
@@ -461,11 +461,11 @@ namespace TelveDor
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
 
-                data_16 = (Int16)Capteur[Num_Capteur_].DelaisBuzzer;
+                data_16 = Capteur[Num_Capteur_].DelaisBuzzer;
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
 
-                data_16 = (Int16)Capteur[Num_Capteur_].TempsBuzzer;
+                data_16 = Capteur[Num_Capteur_].TempsBuzzer;
                 ByteArray_W[k++] = (byte)((data_16 >> 8) & 0xFF);
                 ByteArray_W[k++] = (byte)((data_16) & 0xFF);
 
@@ -787,7 +787,7 @@ namespace TelveDor
                 localByte[k++] = (Byte)Capteur[numEntree].Buzzer;
                 localByte[k++] = 0;
                 // The connection-type register is always sent as 0 for the internal sensor.
-                localByte[k++] = (Byte)0;
+                localByte[k++] = 0;
 
                 Int16 data_16;
                 data_16 = ConvStrToReg(numEntree_, GAMME_MIN);
@@ -980,7 +980,7 @@ namespace TelveDor
         /// </summary>
         private void GetCRC(byte[] message, int sizeMsg, ref byte[] CRC)
         {
-            ushort CRCFull = (ushort)0xFFFF;
+            ushort CRCFull = 0xFFFF;
             char CRCLSB;
 
             for (Int32 i = 0; i < (sizeMsg); i++)

@@ -111,7 +111,7 @@ namespace TelveDor
 			for (k = 0; k < 2; k++)
 			{
 				ValueStr = ValueStr / 10;
-				nbDp = (short)(--nbDp);
+				nbDp--;
 				if (ValueStr < 1023)
 					break;
 			}
@@ -130,13 +130,13 @@ namespace TelveDor
 					ValueStr = ValueStr / 10;
 					break;
 				}
-				nbDp = (short)(++nbDp);
+				nbDp++;
 				
 			}
 			// Zero, or a value too small to pass 1023 within six steps, runs the loop to the end
 			// and lands here.
 			if (k == 6)
-				nbDp = (short)(--nbDp);
+				nbDp--;
 
 		}
 
@@ -250,7 +250,7 @@ namespace TelveDor
 			for (k = 0; k < 2; k++)
 			{
 				ValueStr = ValueStr / 10;
-				nbDp = (short)(--nbDp);
+				nbDp--;
 				if (ValueStr < 1023)
 					break;
 			}
@@ -266,11 +266,11 @@ namespace TelveDor
 					ValueStr = ValueStr / 10;
 					break;
 				}
-				nbDp = (short)(++nbDp);
+				nbDp++;
 				
 			}
 			if (k == 6)
-				nbDp = (short)(--nbDp);
+				nbDp--;
 
 		}
 

@@ -175,8 +175,7 @@ namespace TelveDor
 				CmBox501.Items.Clear();
 				CmBox401.Items.Clear();
 				for (int i = 0; i < Jaldarex.ListCapteurs.Count; i++) {
-					Capteurs nouveau = new Capteurs();
-					nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
+					Capteurs nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
 
 					ListViewItem item = new ListViewItem(nouveau.Fabricant);
 
@@ -390,8 +389,7 @@ namespace TelveDor
 			
             CmBox502.Items.Clear();
 			for (int i = 0; i < Jaldarex.ListCapteurs.Count; i++) {
-				Capteurs nouveau = new Capteurs();
-				nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
+				Capteurs nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
 				if (nouveau.Fabricant == CmBox501.Text) {
 					CmBox502.Items.Add(nouveau.Reference);
 				}
@@ -404,9 +402,7 @@ namespace TelveDor
 			
 			CmBox402.Items.Clear();
 			for (int i = 0; i < Jaldarex.ListCapteurs.Count; i++) {
-				Capteurs nouveau = new Capteurs();
- 
-				nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
+				Capteurs nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
 				if (nouveau.Fabricant == CmBox401.Text) {
 					CmBox402.Items.Add(nouveau.Reference);
 				}
@@ -419,8 +415,7 @@ namespace TelveDor
 		private void SelectRefCapt4_Click(System.Object sender, System.EventArgs e) {
 			try {
 				for (int i = 0; i < Jaldarex.ListCapteurs.Count; i++) {
-					Capteurs nouveau = new Capteurs();
- 					nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
+					Capteurs nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
 					// The first catalogue entry that matches both manufacturer and reference wins,
 					// because of the break below.
 					if ( (nouveau.Fabricant == CmBox401.Text) && (nouveau.Reference == CmBox402.Text) ) {
@@ -484,8 +479,7 @@ namespace TelveDor
 			try {
 
 				for (int i = 0; i < Jaldarex.ListCapteurs.Count; i++) {
-					Capteurs nouveau = new Capteurs();
-					nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
+					Capteurs nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
                    
 					if ((nouveau.Fabricant == CmBox501.Text) && (nouveau.Reference == CmBox502.Text)) {
 						IndexCapt5 = i;

@@ -22,8 +22,8 @@ namespace TelveDor
 				// input is touched.
 				Capteur[1].GammeMax = 60;
 				Capteur[1].GammeMin = -60;
-				TrBar122.Value = (int)(Capteur[1].GammeMin);
-				TrBar123.Value = (int)(Capteur[1].GammeMax);
+				TrBar122.Value = Capteur[1].GammeMin;
+				TrBar123.Value = Capteur[1].GammeMax;
 				// Labels are refreshed after the range is set so they show the new limits.
 				label122v_S.Text = ConvRegToStr(1, GAMME_MIN);
 				label123v_S.Text = ConvRegToStr(1, GAMME_MAX);
@@ -53,8 +53,8 @@ namespace TelveDor
 			{
 				Capteur[2].GammeMax = 120;
 				Capteur[2].GammeMin = -40;
-				TrBar222.Value = (int)(Capteur[2].GammeMin);
-				TrBar223.Value = (int)(Capteur[2].GammeMax);
+				TrBar222.Value = Capteur[2].GammeMin;
+				TrBar223.Value = Capteur[2].GammeMax;
 				label222v_S.Text = ConvRegToStr(2, GAMME_MIN);
 				label223v_S.Text = ConvRegToStr(2, GAMME_MAX);
 
@@ -80,8 +80,8 @@ namespace TelveDor
 			{
 				Capteur[3].GammeMax = 100;
 				Capteur[3].GammeMin = 0;
-				TrBar322.Value = (int)(Capteur[3].GammeMin);
-				TrBar323.Value = (int)(Capteur[3].GammeMax);
+				TrBar322.Value = Capteur[3].GammeMin;
+				TrBar323.Value = Capteur[3].GammeMax;
 				label322v_S.Text = ConvRegToStr(3, GAMME_MIN);
 				label323v_S.Text = ConvRegToStr(3, GAMME_MAX);
 
@@ -247,13 +247,10 @@ namespace TelveDor
 				}
 				else if (CbTooBox03.SelectedIndex == 0)
 				{
-					Capteur_Interne tmp2 = new Capteur_Interne();
-					tmp2 = Capteur[1];
-
 					// Mode 0 writes Capteur[1] alone as a single object, not an array.
 					XmlSerializer objSerializer2 = new XmlSerializer(typeof(Capteur_Interne));
 					StreamWriter objStreamWriter2 = new StreamWriter(nameFileCfg);
-					objSerializer2.Serialize(objStreamWriter2, tmp2);
+					objSerializer2.Serialize(objStreamWriter2, Capteur[1]);
 					objStreamWriter2.Close();
 				}
 			}
@@ -931,22 +928,22 @@ namespace TelveDor
 				// that is not a number from 0 to 255 throws here and lands in the catch.
 				sbuffer[index++] = Convert.ToByte(CbTooBox00.Text);
 				Test_Trame_recu.address = Convert.ToByte(CbTooBox00.Text);
-				sbuffer[index++] = (byte)(0x03);
+				sbuffer[index++] = 0x03;
 				Test_Trame_recu.fonction = 0x03;
 				sbuffer[index++] = 0x00;
 				Test_Trame_recu.registre_depart_1 = 0x00; // poids fort du registre de depart
 				sbuffer[index++] = 23;
 				Test_Trame_recu.registre_depart_0 = sbuffer[index - 1]; // poids faible du registre de depart
-				sbuffer[index++] = (byte)(0x00);
+				sbuffer[index++] = 0x00;
 				Test_Trame_recu.Nbr_data_1 = 0x00; // poids fort du nbr registre a lire
-				sbuffer[index++] = (byte)(0x01);
+				sbuffer[index++] = 0x01;
 				Test_Trame_recu.Nbr_data_0 = 0x01; // poids faible du nbr registre a lire
 				// Test_Trame_recu records what was asked so the reply can be decoded: one register
 				// gives 2 data bytes.
 				Test_Trame_recu.Nbr_oct = 2;	// Nombre d'octet lu attendu pour pouvoir decoder la reception
 
 				//Ecriture de l'octet de poids fort et de poids faible du CRC
-				GetCRC(sbuffer,(int) index, ref tmp);
+				GetCRC(sbuffer, index, ref tmp);
 				sbuffer[index++] = tmp[0];  // poids fort
 				sbuffer[index++] = tmp[1];  // poids faible
 

@@ -680,7 +680,7 @@ namespace TelveDor
             coeff[0] = 100;
             for (i = 1; i < 8; i++)
             {
-                coeff[i] = coeff[i - 1] / (double)10;
+                coeff[i] = coeff[i - 1] / 10;
             }
 
 
