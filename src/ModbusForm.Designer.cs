@@ -317,7 +317,7 @@ public partial class ModbusForm : Form
 			Buffer_IN_Len[Num_buffer] = 0;
 		}
 	}
-	private void Processe_Buffer()
+	private void Process_Buffer()
 	{
 		if (Buffer_IN_Len[Num_process] >= 2)
 		{

@@ -787,7 +787,7 @@ namespace TelveDor
 		if (Num_process != Num_buffer)
 		{
 			if (EtatComCnx == true)
-				Processe_Buffer();
+				Process_Buffer();
 		}
 
 		if (Version_Reading == true)

@@ -133,11 +133,11 @@ namespace TelveDor
 		/// </summary>
 		public void ChgtList() {
 			string fName = "Capteurs.cfg";
-			XmlSerializer test_ = new XmlSerializer(typeof(Bratadex05Cfg));
+			XmlSerializer serializer = new XmlSerializer(typeof(Bratadex05Cfg));
 			if (File.Exists(fName) == true) {
 				TextReader reader = new StreamReader(fName);
 				try {
-					Jaldarex = (Bratadex05Cfg) (test_.Deserialize(reader));
+					Jaldarex = (Bratadex05Cfg) (serializer.Deserialize(reader));
 				} finally {
 					reader.Close();
 				}
@@ -146,11 +146,11 @@ namespace TelveDor
 
 		public void SaveList() {
 			string fName = "Capteurs.cfg";
-			XmlSerializer test_ = new XmlSerializer(typeof(Bratadex05Cfg));
+			XmlSerializer serializer = new XmlSerializer(typeof(Bratadex05Cfg));
 			// StreamWriter overwrites any existing file; the whole catalogue is rewritten on each
 			// save.
 			StreamWriter writer = new StreamWriter(fName);
-			test_.Serialize(writer, Jaldarex);
+			serializer.Serialize(writer, Jaldarex);
 			writer.Close();
 		}
 

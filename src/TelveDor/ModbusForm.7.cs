@@ -235,14 +235,14 @@ namespace TelveDor
 				{
 					// Mode 1 writes inputs 1 to 3 as a three-element array, the layout the loader
 					// expects; slot 0 is not saved.
-					Capteur_Interne[] tmp1 = new Capteur_Interne[3];
-					tmp1[0] = Capteur[1];
-					tmp1[1] = Capteur[2];
-					tmp1[2] = Capteur[3];
+					Capteur_Interne[] capteursCfg = new Capteur_Interne[3];
+					capteursCfg[0] = Capteur[1];
+					capteursCfg[1] = Capteur[2];
+					capteursCfg[2] = Capteur[3];
 
 					XmlSerializer objSerializer = new XmlSerializer(typeof(Capteur_Interne[]));
 					StreamWriter objStreamWriter = new StreamWriter(nameFileCfg);
-					objSerializer.Serialize(objStreamWriter, tmp1);
+					objSerializer.Serialize(objStreamWriter, capteursCfg);
 					objStreamWriter.Close();
 				}
 				else if (CbTooBox03.SelectedIndex == 0)
@@ -285,13 +285,13 @@ namespace TelveDor
 					if (File.Exists(nameFileCfg))
 					{
 						TextReader objStreamReader = new StreamReader(nameFileCfg);
-						Capteur_Interne[] tmp1 = new Capteur_Interne[3];
+						Capteur_Interne[] capteursCfg;
 						// A .cfgm file holds the three inputs in order, mapped to Capteur[1..3];
 						// Capteur[0] is left as it was. The indexing below assumes at least three
 						// entries.
 						try
 						{
-							tmp1 = (Capteur_Interne[])objSerializer.Deserialize(XmlReader.Create(objStreamReader, safeSettings));
+							capteursCfg = (Capteur_Interne[])objSerializer.Deserialize(XmlReader.Create(objStreamReader, safeSettings));
 						}
 						catch (InvalidOperationException)
 						{
@@ -304,9 +304,9 @@ namespace TelveDor
 						{
 							objStreamReader.Close();
 						}
-						Capteur[1] = tmp1[0];
-						Capteur[2] = tmp1[1];
-						Capteur[3] = tmp1[2];
+						Capteur[1] = capteursCfg[0];
+						Capteur[2] = capteursCfg[1];
+						Capteur[3] = capteursCfg[2];
 						// Each input is selected before its Capteur_recu is set and its panels
 						// refreshed, so MAJ_ALL_PANELS fills the panel of that input. Input 1 is
 						// selected again at the end.
@@ -328,10 +328,10 @@ namespace TelveDor
 					if (File.Exists(nameFileCfg))
 					{
 						TextReader objStreamReader2 = new StreamReader(nameFileCfg);
-						Capteur_Interne tmp2 = new Capteur_Interne();
+						Capteur_Interne capteurCfg;
 						try
 						{
-							tmp2 = (Capteur_Interne)objSerializer2.Deserialize(XmlReader.Create(objStreamReader2, safeSettings));
+							capteurCfg = (Capteur_Interne)objSerializer2.Deserialize(XmlReader.Create(objStreamReader2, safeSettings));
 						}
 						catch (InvalidOperationException)
 						{
@@ -345,7 +345,7 @@ namespace TelveDor
 							objStreamReader2.Close();
 						}
 						// A .cfgp file holds input 1 only, so inputs 2 and 3 go back to defaults.
-						Capteur[1] = tmp2;
+						Capteur[1] = capteurCfg;
 						Capteur[2] = new Capteur_Interne();
 						Capteur[3] = new Capteur_Interne();
 						RdButton01.Checked = true;
@@ -889,7 +889,7 @@ namespace TelveDor
 			bm.Dispose();
 		}
 
-		void Print_Palen01()
+		void Print_Panel01()
 		{
 			System.Drawing.Printing.PrintDocument doc = new System.Drawing.Printing.PrintDocument();
 			doc.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(doc_PrintPage);
@@ -905,7 +905,7 @@ namespace TelveDor
 
 		private void imprimerToolStripButton_Click(object sender, EventArgs e)
 		{
-			Print_Palen01();
+			Print_Panel01();
 		}
 
 		private void button_5V_Value_Read_Click(object sender, EventArgs e)
@@ -916,7 +916,7 @@ namespace TelveDor
 		void Lecture_5V_Value_config()
 		{
 			//Initialisation de la Trame d'émission au slave
-			Byte[] tmp = new Byte[2];
+			Byte[] Crc = new Byte[2];
 
 			//Envoi de la commande de lecture des registres de parametrage des capteurs au slave
 			try
@@ -943,9 +943,9 @@ namespace TelveDor
 				Test_Trame_recu.Nbr_oct = 2;	// Nombre d'octet lu attendu pour pouvoir decoder la reception
 
 				//Ecriture de l'octet de poids fort et de poids faible du CRC
-				GetCRC(sbuffer, index, ref tmp);
-				sbuffer[index++] = tmp[0];  // poids fort
-				sbuffer[index++] = tmp[1];  // poids faible
+				GetCRC(sbuffer, index, ref Crc);
+				sbuffer[index++] = Crc[0];  // poids fort
+				sbuffer[index++] = Crc[1];  // poids faible
 
 				// Emission de la trame  à l'esclave
 				this.SerialCom.Write(sbuffer, 0, index);
