@@ -175,40 +175,40 @@ namespace TelveDor
 				CmBox501.Items.Clear();
 				CmBox401.Items.Clear();
 				for (int i = 0; i < Jaldarex.ListCapteurs.Count; i++) {
-					Capteurs nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
+					Capteurs fiche = (Capteurs) Jaldarex.ListCapteurs[i];
 
-					ListViewItem item = new ListViewItem(nouveau.Fabricant);
+					ListViewItem item = new ListViewItem(fiche.Fabricant);
 
 					// The type label is rebuilt from CodeCapteur in the display language; codes
 					// outside 1..4 keep whatever text was stored.
 					if (Langue == 'E') {
-						switch (nouveau.CodeCapteur) {
+						switch (fiche.CodeCapteur) {
 							case 1:
-								nouveau.TypeCapteur = "PRESSURE";
+								fiche.TypeCapteur = "PRESSURE";
 								break;
 							case 2:
-								nouveau.TypeCapteur = "TEMPERATURE";
+								fiche.TypeCapteur = "TEMPERATURE";
 								break;
 							case 3:
-								nouveau.TypeCapteur = "HUMIDITY";
+								fiche.TypeCapteur = "HUMIDITY";
 								break;
 							case 4:
-								nouveau.TypeCapteur = "CO2";
+								fiche.TypeCapteur = "CO2";
 								break;
 						}
 					} else {
-						switch (nouveau.CodeCapteur) {
+						switch (fiche.CodeCapteur) {
 							case 1:
-								nouveau.TypeCapteur = "PRESSION";
+								fiche.TypeCapteur = "PRESSION";
 								break;
 							case 2:
-								nouveau.TypeCapteur = "TEMPERATURE";
+								fiche.TypeCapteur = "TEMPERATURE";
 								break;
 							case 3:
-								nouveau.TypeCapteur = "HUMIDITE";
+								fiche.TypeCapteur = "HUMIDITE";
 								break;
 							case 4:
-								nouveau.TypeCapteur = "CO2";
+								fiche.TypeCapteur = "CO2";
 								break;
 
 						}
@@ -216,16 +216,16 @@ namespace TelveDor
 
 					// CmBox401 serves as the reference for deduplication; CmBox501 receives the
 					// same additions, so both hold the same manufacturer list in the same order.
-					if (!(CmBox401.Items.Contains(nouveau.Fabricant))) {
-						CmBox401.Items.Add(nouveau.Fabricant);
-						CmBox501.Items.Add(nouveau.Fabricant);
+					if (!(CmBox401.Items.Contains(fiche.Fabricant))) {
+						CmBox401.Items.Add(fiche.Fabricant);
+						CmBox501.Items.Add(fiche.Fabricant);
 					}
 					
-					item.SubItems.Add(nouveau.TypeCapteur);
-					item.SubItems.Add(nouveau.Reference);
-					item.SubItems.Add(nouveau.GammeMin);
-					item.SubItems.Add(nouveau.GammeMax);
-					item.SubItems.Add(nouveau.Unite);
+					item.SubItems.Add(fiche.TypeCapteur);
+					item.SubItems.Add(fiche.Reference);
+					item.SubItems.Add(fiche.GammeMin);
+					item.SubItems.Add(fiche.GammeMax);
+					item.SubItems.Add(fiche.Unite);
 					ListView71.Items.Add(item);
 				}
 
@@ -305,7 +305,7 @@ namespace TelveDor
 		}
 
 		private void SelectCapteur_Click(System.Object sender, System.EventArgs e) {
-			Capteurs newcpt = new Capteurs();
+			Capteurs fiche = new Capteurs();
 
 			if (ListView71.SelectedItems.Count > 0) {
 				if (ListView71.SelectedItems.Count <= Jaldarex.ListCapteurs.Count) {
@@ -314,27 +314,27 @@ namespace TelveDor
 					IndexCapteur = ListView71.SelectedItems[0].Index;
 				}
 
-				newcpt = (Capteurs) Jaldarex.ListCapteurs[IndexCapteur];
+				fiche = (Capteurs) Jaldarex.ListCapteurs[IndexCapteur];
 
 				// Substring tests cover both the French and English labels (PRESSION/PRESSURE,
 				// HUMIDITE/HUMIDITY); any other type text falls through to index 3, CO2.
-				if ((newcpt.TypeCapteur).Contains("PRES")) {
+				if ((fiche.TypeCapteur).Contains("PRES")) {
 					CmBox701.SelectedIndex = 0;
-				} else if ((newcpt.TypeCapteur).Contains("TEMP")) {
+				} else if ((fiche.TypeCapteur).Contains("TEMP")) {
 					CmBox701.SelectedIndex = 1;
-				} else if ((newcpt.TypeCapteur).Contains("HUM")) {
+				} else if ((fiche.TypeCapteur).Contains("HUM")) {
 					CmBox701.SelectedIndex = 2;
 				} else {
 					CmBox701.SelectedIndex = 3;
 				}
 
-				TxtBox701.Text = newcpt.Fabricant;
-				TxtBox702.Text = newcpt.Reference;
-				CmBox702.Text = newcpt.Unite;
-				CmBox703.Text = newcpt.TypeCnx;
-				TxtBox703.Text = newcpt.GammeMin;
-				TxtBox704.Text = newcpt.GammeMax;
-				TxtBox705.Text = newcpt.Precision;
+				TxtBox701.Text = fiche.Fabricant;
+				TxtBox702.Text = fiche.Reference;
+				CmBox702.Text = fiche.Unite;
+				CmBox703.Text = fiche.TypeCnx;
+				TxtBox703.Text = fiche.GammeMin;
+				TxtBox704.Text = fiche.GammeMax;
+				TxtBox705.Text = fiche.Precision;
 			}
 		}
 
@@ -389,9 +389,9 @@ namespace TelveDor
 			
             CmBox502.Items.Clear();
 			for (int i = 0; i < Jaldarex.ListCapteurs.Count; i++) {
-				Capteurs nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
-				if (nouveau.Fabricant == CmBox501.Text) {
-					CmBox502.Items.Add(nouveau.Reference);
+				Capteurs fiche = (Capteurs) Jaldarex.ListCapteurs[i];
+				if (fiche.Fabricant == CmBox501.Text) {
+					CmBox502.Items.Add(fiche.Reference);
 				}
 			}
 
@@ -402,9 +402,9 @@ namespace TelveDor
 			
 			CmBox402.Items.Clear();
 			for (int i = 0; i < Jaldarex.ListCapteurs.Count; i++) {
-				Capteurs nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
-				if (nouveau.Fabricant == CmBox401.Text) {
-					CmBox402.Items.Add(nouveau.Reference);
+				Capteurs fiche = (Capteurs) Jaldarex.ListCapteurs[i];
+				if (fiche.Fabricant == CmBox401.Text) {
+					CmBox402.Items.Add(fiche.Reference);
 				}
 			}
 
@@ -415,10 +415,10 @@ namespace TelveDor
 		private void SelectRefCapt4_Click(System.Object sender, System.EventArgs e) {
 			try {
 				for (int i = 0; i < Jaldarex.ListCapteurs.Count; i++) {
-					Capteurs nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
+					Capteurs fiche = (Capteurs) Jaldarex.ListCapteurs[i];
 					// The first catalogue entry that matches both manufacturer and reference wins,
 					// because of the break below.
-					if ( (nouveau.Fabricant == CmBox401.Text) && (nouveau.Reference == CmBox402.Text) ) {
+					if ( (fiche.Fabricant == CmBox401.Text) && (fiche.Reference == CmBox402.Text) ) {
  						IndexCapt4 = i;
 						// The groups are enabled and Validation is set before Precision is parsed.
 						// If parsing throws, the catch ends the handler with these already set,
@@ -426,10 +426,10 @@ namespace TelveDor
 						Group42.Enabled = true;
 						Group43.Enabled = true;
 						
-						Capteur_Entree[1].sUnite = nouveau.Unite;
-						Capteur_Entree[1].sGammeMin = nouveau.GammeMin;
-						Capteur_Entree[1].sGammeMax = nouveau.GammeMax;
-						Capteur_Entree[1].sPrecision = nouveau.Precision;
+						Capteur_Entree[1].sUnite = fiche.Unite;
+						Capteur_Entree[1].sGammeMin = fiche.GammeMin;
+						Capteur_Entree[1].sGammeMax = fiche.GammeMax;
+						Capteur_Entree[1].sPrecision = fiche.Precision;
 						Capteur_Entree[1].Validation = 1;
 						// The number of slider steps is 100 / precision, capped at 2048. For
 						// example, precision 0,5 gives 200 steps, and 0,01 gives 10000, which is
@@ -446,9 +446,9 @@ namespace TelveDor
 						Capteur_Entree[1].GammeMin = 0;
 						// NbPosMax is at most 2048, so it always fits in a short.
 						Capteur_Entree[1].GammeMax = (short)Capteur_Entree[1].NbPosMax;
-						Capteur_Entree[1].TypeCapteur = (ushort)nouveau.CodeCapteur;
-						Capteur_Entree[1].TypeConnexion = (ushort)nouveau.CodeCnx;
-						Capteur_Entree[1].Unite = (ushort)nouveau.CodeUnite;
+						Capteur_Entree[1].TypeCapteur = (ushort)fiche.CodeCapteur;
+						Capteur_Entree[1].TypeConnexion = (ushort)fiche.CodeCnx;
+						Capteur_Entree[1].Unite = (ushort)fiche.CodeUnite;
 						Capteur_Entree[1].FormatAff = "{0:0.###}";
 
 						// Maximum is set before Value on each slider, so Value never exceeds the
@@ -479,18 +479,18 @@ namespace TelveDor
 			try {
 
 				for (int i = 0; i < Jaldarex.ListCapteurs.Count; i++) {
-					Capteurs nouveau = (Capteurs) Jaldarex.ListCapteurs[i];
+					Capteurs fiche = (Capteurs) Jaldarex.ListCapteurs[i];
                    
-					if ((nouveau.Fabricant == CmBox501.Text) && (nouveau.Reference == CmBox502.Text)) {
+					if ((fiche.Fabricant == CmBox501.Text) && (fiche.Reference == CmBox502.Text)) {
 						IndexCapt5 = i;
 						Group52.Enabled = true;
 						Group53.Enabled = true;
 						
-						Capteur_Entree[2].sUnite = nouveau.Unite;
-						Capteur_Entree[2].sGammeMin = nouveau.GammeMin;
-						Capteur_Entree[2].sGammeMax = nouveau.GammeMax;
+						Capteur_Entree[2].sUnite = fiche.Unite;
+						Capteur_Entree[2].sGammeMin = fiche.GammeMin;
+						Capteur_Entree[2].sGammeMax = fiche.GammeMax;
 
-						Capteur_Entree[2].sPrecision = nouveau.Precision;
+						Capteur_Entree[2].sPrecision = fiche.Precision;
 
 						Capteur_Entree[2].Validation = 1;
                         
@@ -503,9 +503,9 @@ namespace TelveDor
 						Capteur_Entree[2].NbPosMax = System.Convert.ToInt32(diviseur);
 						Capteur_Entree[2].GammeMin = 0;
                         Capteur_Entree[2].GammeMax = (short)Capteur_Entree[2].NbPosMax;
-                        Capteur_Entree[2].TypeCapteur = (ushort)nouveau.CodeCapteur;
-                        Capteur_Entree[2].TypeConnexion = (ushort)nouveau.CodeCnx;
-                        Capteur_Entree[2].Unite = (ushort)nouveau.CodeUnite;
+                        Capteur_Entree[2].TypeCapteur = (ushort)fiche.CodeCapteur;
+                        Capteur_Entree[2].TypeConnexion = (ushort)fiche.CodeCnx;
+                        Capteur_Entree[2].Unite = (ushort)fiche.CodeUnite;
 						Capteur_Entree[2].FormatAff = "{0:0.###}";
 
                         TrBar501.Maximum = Capteur_Entree[2].NbPosMax;
