@@ -305,8 +305,6 @@ namespace TelveDor
 		}
 
 		private void SelectCapteur_Click(System.Object sender, System.EventArgs e) {
-			Capteurs fiche = new Capteurs();
-
 			if (ListView71.SelectedItems.Count > 0) {
 				if (ListView71.SelectedItems.Count <= Jaldarex.ListCapteurs.Count) {
 					// A row's Index equals its position in ListCapteurs, because InitListCapteurs
@@ -314,7 +312,7 @@ namespace TelveDor
 					IndexCapteur = ListView71.SelectedItems[0].Index;
 				}
 
-				fiche = (Capteurs) Jaldarex.ListCapteurs[IndexCapteur];
+				Capteurs fiche = (Capteurs) Jaldarex.ListCapteurs[IndexCapteur];
 
 				// Substring tests cover both the French and English labels (PRESSION/PRESSURE,
 				// HUMIDITE/HUMIDITY); any other type text falls through to index 3, CO2.
